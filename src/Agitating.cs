@@ -162,6 +162,7 @@ namespace DalnoTra
                     // catch below handles that too. Fields assigned before a failure keep their
                     // loaded values.
                     tbMixingIntensity.Value = (int)Convert.ToInt16(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[13].Field<string>(1));
+                    TbMixingIntensityScroll(this, EventArgs.Empty);
                 }
                 catch (Exception)
                 {

@@ -261,7 +261,7 @@ namespace DalnoTra
             else
             {
                 lblReRegime.Text = "OK";
-                lblReRegime.ForeColor = SystemColors.Control;
+                lblReRegime.ForeColor = SystemColors.ControlText;
             }
 
             // The check fails when the settling velocity does not exceed the upflow speed, and
