@@ -193,7 +193,7 @@ namespace DalnoTra
             //Запятые в точки, точки в запятые
             for (int i = 0; i < dgvList.Rows.Count-1; i++)
             {
-                for (int j = 0; j < dgvList.ColumnCount-1; j++)
+                for (int j = 0; j < dgvList.ColumnCount; j++)
                 {
                     //Если значение в числовом столбце
                     if ((j > 0) && (dgvList[j, i].Value.GetType() == typeof(string)))
