@@ -242,18 +242,17 @@ namespace DalnoTra
 		}
 
 		/// <summary>
-		/// Replaces the panel text between the end of start and the beginning of end, keeping both
-		/// markers. Both must be present, with end after start: with p1 at -1 the IndexOf call
-		/// below throws ArgumentOutOfRangeException, and with p2 at -1 the count passed to Remove
-		/// is negative.
+		/// Replaces the panel text from start to the end of end, both markers included, with
+		/// newText, which carries the markers again. Both must be present, with end after start:
+		/// with p1 at -1 the IndexOf call below throws ArgumentOutOfRangeException, and with p2 at
+		/// -1 the count passed to Remove is negative.
 		/// </summary>
 		void FindReplaceHTML(string start, string end, string newText)
 		{
 			int p1 = htmlReportPanel.Text.IndexOf(start);
 			int p2 = htmlReportPanel.Text.IndexOf(end, p1);
-			int aaa = p1 + start.Length;
-			htmlReportPanel.Text = htmlReportPanel.Text.Remove(aaa, p2 - aaa);
-			htmlReportPanel.Text = htmlReportPanel.Text.Insert(p1 + start.Length, newText);
+			htmlReportPanel.Text = htmlReportPanel.Text.Remove(p1, p2 + end.Length - p1);
+			htmlReportPanel.Text = htmlReportPanel.Text.Insert(p1, newText);
 		}
 
 		/// <summary>
@@ -348,6 +347,9 @@ namespace DalnoTra
 				{
 					fillThemeCombo();
 				}
+				setTheme(ProjectIO.UITheme);
+				fillProjectHeader();
+				ribRibbon.OrbDropDown.RecentItems.AddRange(_orlList);
 			}
 			catch (Exception)
 			{
