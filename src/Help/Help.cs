@@ -11,12 +11,12 @@ namespace DalnoTra
 	/// </summary>
 	static class Help
 	{
-		public static void ShowHelp(Control parent, string url)
+		public static void ShowHelp(System.Windows.Forms.Control parent, string url)
 		{
 			ShowHelp(parent, url, HelpNavigator.TableOfContents, null);
 		}
 
-		public static void ShowHelp(Control parent, string url, HelpNavigator command, object parameter)
+		public static void ShowHelp(System.Windows.Forms.Control parent, string url, HelpNavigator command, object parameter)
 		{
 			if (Type.GetType("Mono.Runtime") == null)
 			{
