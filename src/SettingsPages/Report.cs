@@ -130,6 +130,7 @@ namespace DalnoTra.SettingsPages {
       this.txtCSS.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
       resources.ApplyResources(this.txtCSS, "txtCSS");
       this.txtCSS.Name = "txtCSS";
+      this.txtCSS.TextChanged += new System.EventHandler(this.TxtCSSTextChanged);
       // 
       // Report
       // 
