@@ -4,11 +4,28 @@ using Xunit;
 
 namespace DalnoTra.Tests
 {
-    public class OptionsTests
+    public class OptionsTests : IDisposable
     {
+        readonly double settlingRate = Shared.biology_SettlingRate;
+        readonly int blades = Shared.agitating_PBBladesCount, criticalRe = Shared.settling_CriticalRe;
+        readonly string css = Shared.CSSStyle;
+
         public OptionsTests()
         {
             TestEnv.Init();
+        }
+
+        /// <summary>
+        /// Puts back the Shared values these tests change and writes them to the settings again.
+        /// </summary>
+        public void Dispose()
+        {
+            Shared.biology_SettlingRate = settlingRate;
+            Shared.agitating_PBBladesCount = blades;
+            Shared.settling_CriticalRe = criticalRe;
+            Shared.CSSStyle = css;
+            using (Options o = new Options())
+                ClickOk(o);
         }
 
         static T Page<T>(Options o, string name)
@@ -63,15 +80,14 @@ namespace DalnoTra.Tests
         [Fact]
         public void CancelKeepsTheValuesInForce()
         {
-            Shared.global_g = 9.81;
-            double saved = Properties.Settings.Default.Global_g;
+            double g = Shared.global_g, saved = Properties.Settings.Default.Global_g;
             using (Options o = new Options())
                 Page<SettingsPages.General>(o, "pgGeneral").Gconst = 1.62;
 
-            Assert.Equal(9.81, Shared.global_g);
+            Assert.Equal(g, Shared.global_g);
             Assert.Equal(saved, Properties.Settings.Default.Global_g);
             using (Options o = new Options())
-                Assert.Equal(9.81, Page<SettingsPages.General>(o, "pgGeneral").Gconst);
+                Assert.Equal(g, Page<SettingsPages.General>(o, "pgGeneral").Gconst);
         }
     }
 }
