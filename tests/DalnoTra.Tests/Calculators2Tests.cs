@@ -6,6 +6,10 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
+// xunit.runner.json is not copied next to the test assembly, so this keeps the test classes, which
+// share the environment and the WinForms thread state, from running at the same time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace DalnoTra.Tests
 {
     /// <summary>
@@ -203,6 +207,57 @@ namespace DalnoTra.Tests
             string r = Report(ds, "btnReport_Click");
             Assert.StartsWith("<H2>Chemical dosing / disinfection</H2>", r);
             Assert.Contains(F<FlowInputBox>(ds, "floResult").HTMLFormattedValue, r);
+        }
+
+        [Fact]
+        public void BWWTPPagesWithItsLeftAndRightButtons()
+        {
+            BWWTP bw = new BWWTP();
+            Manina.Windows.Forms.TabControl tc = F<Manina.Windows.Forms.TabControl>(bw, "tcData");
+            Button left = F<Button>(bw, "btnLeft"), right = F<Button>(bw, "btnRight");
+            Assert.False(left.Enabled);
+            Call(bw, "btnRight_Click", null, EventArgs.Empty);
+            Call(bw, "btnRight_Click", null, EventArgs.Empty);
+            Assert.Equal(2, tc.SelectedIndex);
+            Assert.True(left.Enabled);
+            Assert.False(right.Enabled);
+            Call(bw, "btnLeft_Click", null, EventArgs.Empty);
+            Assert.Equal(1, tc.SelectedIndex);
+            Assert.True(left.Enabled && right.Enabled);
+        }
+
+        [Fact]
+        public void BWWTPSumsThePEListIntoThePEBoxAndSizesThePlant()
+        {
+            BWWTP bw = new BWWTP();
+            OnDialog<PropertySum>(ps =>
+            {
+                DataGridViewRow[] rows = F<DataGridView>(ps, "dgvList").Rows.Cast<DataGridViewRow>().ToArray();
+                rows.First(w => (string)w.Cells[0].Value == "Resident, house or flat").Cells[2].Value = "40";
+                rows.First(w => (string)w.Cells[0].Value == "Employee, office without shower").Cells[2].Value = "30";
+                Call(ps, "BtnSelectClick", null, EventArgs.Empty);
+            }, () => Call(bw, "fraPE_ButtonClicked", null, EventArgs.Empty));
+            Assert.Equal(49.9, F<FractionInputBox>(bw, "fraPE").SIValue, 9);
+
+            Call(bw, "fraPE_LabelClicked", null, EventArgs.Empty);
+            double q = 49.9 * 0.15 / 86400;
+            Assert.Equal(q, F<FlowInputBox>(bw, "floInlet").SIValue, 12);
+            Assert.Equal(0.4, F<VolConInputBox>(bw, "vcBOD").SIValue, 9);
+            Assert.Equal(q * 86400 * 0.4 / 0.3, F<VolumeInputBox>(bw, "volTotal").SIValue, 9);
+            Assert.Equal(q * 86400 * 0.4 / 0.3 * 0.8, F<VolumeInputBox>(bw, "volActivation").SIValue, 9);
+            string r = Report(bw, "BtnReportClick");
+            Assert.StartsWith("<H2>Biological wastewater treatment plant</H2>", r);
+            Assert.Contains(F<FractionInputBox>(bw, "fraPE").HTMLFormattedValue, r);
+            Assert.Contains(F<LengthInpuBox>(bw, "lenLDTotalLength").HTMLFormattedValue, r);
+        }
+
+        [Fact]
+        public void BWWTPNamesTheActivationByItsLoading()
+        {
+            BWWTP bw = new BWWTP();
+            Assert.Equal(Shared.rmSource.GetString("LowLoad"), Call(bw, "returnActivationType", 0.5));
+            Assert.Equal(Shared.rmSource.GetString("MediumLoad"), Call(bw, "returnActivationType", 1.5));
+            Assert.Equal(Shared.rmSource.GetString("HighLoad"), Call(bw, "returnActivationType", 1.51));
         }
 
         [Fact]
