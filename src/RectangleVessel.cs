@@ -579,7 +579,8 @@ namespace DalnoTra
 
                     // The unit is restored before the value so that the stored text is read in the
                     // unit it was saved in. An unknown unit returns -1 and the current unit is
-                    // kept.
+                    // kept. Width and length are set without their swap handlers.
+                    lenWidth.TrigSIVChangedEvent = lenLength.TrigSIVChangedEvent = false;
                     selected = lenWidth.UnitIndex(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[5].Field<string>(UNIT));
 
                     if (selected != -1)
@@ -766,6 +767,7 @@ namespace DalnoTra
                 catch (Exception)
                 {
                 }
+                lenWidth.TrigSIVChangedEvent = lenLength.TrigSIVChangedEvent = true;
 
                 // Runs even when reading stopped partway, because the exception above is
                 // swallowed. Rows read before the failure stay applied.
@@ -820,9 +822,9 @@ namespace DalnoTra
             // first.
             var wp = denLiqInp.SIValue * Shared.global_g * (lenHeight.SIValue - lenRimHorizontal.SIValue);
 
-            lenWallCThick.SIValue = Solver.MinimalRectWallThickness(lenRimHorizontal.SIValue, preAllStress.SIValue, wp, lenRimVert.SIValue, Solver.B3(fraRimXY.SIValue));
-
             fraRimXY.SIValue = lenRimVert.SIValue / lenRimHorizontal.SIValue;
+
+            lenWallCThick.SIValue = Solver.MinimalRectWallThickness(lenRimHorizontal.SIValue, preAllStress.SIValue, wp, lenRimVert.SIValue, Solver.B3(fraRimXY.SIValue));
 
             // The moment of inertia must be computed before the deflection that divides by it.
             moiMoment.SIValue = Solver.MomentOfInertia(lenStiffWidth.SIValue, lenStiffHeight.SIValue, lenStiffWall.SIValue);
@@ -858,7 +860,7 @@ namespace DalnoTra
         private void LenHeightSIValueChanged(object sender, EventArgs e)
         {
             lenHeight.TrigSIVChangedEvent = false;
-            lenRimHorizontal.UpperLimit = lenLength.SIValue;
+            lenRimHorizontal.UpperLimit = lenHeight.SIValue;
             generateResults();
             lenHeight.TrigSIVChangedEvent = true;
         }

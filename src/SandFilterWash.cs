@@ -327,7 +327,7 @@ namespace DalnoTra
         row += "</tr>";
         table += row;
       }
-      return table;
+      return table + "</table>";
     }
 
     /// <summary>
@@ -614,8 +614,8 @@ namespace DalnoTra
 
       ProjectIO.CurrentCalculation = ProjectIO.CalcType.SandFilterWash;
       // This may show the project selection dialog while the form is still being constructed.
-      // Results are computed here only when data is loaded.
       loadProjectData();
+      generateResults();
 		}
 
 		/// <summary>
