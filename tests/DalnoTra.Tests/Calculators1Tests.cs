@@ -4,10 +4,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
-// xunit.runner.json does not reach the output folder, so the one-at-a-time rule is set here:
-// the calculators share ProjectIO and Shared, and Mono's forms are not safe across threads.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace DalnoTra.Tests
 {
     public class Calculators1Tests

@@ -1,4 +1,8 @@
 using System.Resources;
+using Xunit;
+
+// The tests share ProjectIO and Shared, and Mono's forms are not safe across threads.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace DalnoTra.Tests
 {
