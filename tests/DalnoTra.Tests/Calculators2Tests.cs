@@ -6,10 +6,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
-// xunit.runner.json is not copied next to the test assembly, so this keeps the test classes, which
-// share the environment and the WinForms thread state, from running at the same time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace DalnoTra.Tests
 {
     /// <summary>
