@@ -349,6 +349,7 @@ namespace DalnoTra
 				}
 				setTheme(ProjectIO.UITheme);
 				fillProjectHeader();
+				rtbDate.TextBoxText = ProjectIO.Date;
 				ribRibbon.OrbDropDown.RecentItems.AddRange(_orlList);
 			}
 			catch (Exception)
