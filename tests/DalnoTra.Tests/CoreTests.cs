@@ -70,6 +70,16 @@ namespace DalnoTra.Tests
         }
 
         [Fact]
+        public void SketchGoesToTheReportAsAPngOfItsSize()
+        {
+            ImagePopUp sketch = new ImagePopUp() { Image = new System.Drawing.Bitmap(30, 20) };
+            byte[] png = Convert.FromBase64String(sketch.ImageToBase64());
+            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, new[] { png[0], png[1], png[2], png[3] });
+            using (System.Drawing.Image back = System.Drawing.Image.FromStream(new MemoryStream(png)))
+                Assert.Equal(new System.Drawing.Size(30, 20), back.Size);
+        }
+
+        [Fact]
         public void SolverBranches()
         {
             Assert.Equal(1.0, Solver.SettlingStokesAndTurtonCD(0));

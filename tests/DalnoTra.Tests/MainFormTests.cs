@@ -89,6 +89,20 @@ namespace DalnoTra.Tests
         }
 
         [Fact]
+        public void ExitWritesTheHeadAndTheRecentListToTheSettings()
+        {
+            RibbonTextBox client = Field<RibbonTextBox>("rtbClient");
+            client.TextBoxText = "Water board";
+            Call("RtbClientTextBoxValidated", form, EventArgs.Empty);
+            Shared.RecentFiles.InsertItem("/p/exit.dalnomex");
+            ProjectIO.FileSaved = true;
+            Call("RbExitClick", form, EventArgs.Empty);
+            Assert.Equal("Water board", Properties.Settings.Default.Client);
+            Assert.Equal("/p/exit.dalnomex", Properties.Settings.Default.Recent0);
+            Properties.Settings.Default.Reset();
+        }
+
+        [Fact]
         public void ThemeStepsAndAChangedCssRestylesTheReport()
         {
             Call("RudLayoutUpButtonClicked", form, null);
