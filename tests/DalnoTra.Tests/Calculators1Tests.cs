@@ -4,6 +4,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
+using static DalnoTra.Tests.TestEnv;
+
 namespace DalnoTra.Tests
 {
     public class Calculators1Tests
@@ -16,27 +18,6 @@ namespace DalnoTra.Tests
             ProjectIO.Author = ProjectIO.Company = ProjectIO.Date = "";
         }
 
-        static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static void Call(object o, string name)
-        {
-            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
-        }
-
-        /// <summary>Clicks the report button and returns the record the form handed to the main window.</summary>
-        static string Report(Form f, string handler)
-        {
-            bool raised = false;
-            f.GetType().GetEvent("ReportUpdated").AddEventHandler(f, new EventHandler((s, e) => raised = true));
-            Call(f, handler);
-            Assert.True(raised);
-            Assert.EndsWith(Shared.EndOfPart, Shared.ReportString[0]);
-            return Shared.ReportString[0];
-        }
-
         /// <summary>Saves and reopens the project, then opens the calculator again and picks the stored tag in EqSelect.</summary>
         static T SaveLoadReopen<T>() where T : Form, new()
         {
@@ -45,15 +26,8 @@ namespace DalnoTra.Tests
             ProjectIO.ClearProject();
             ProjectIO.LoadData(path);
             File.Delete(path);
-            Timer t = new Timer() { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f is EqSelect && f.Visible) { Call(f, "BtnOkClick"); return; }
-            };
-            t.Start();
-            T form = new T();
-            t.Dispose();
+            T form = null;
+            OnDialog<EqSelect>(eq => Click(eq, "BtnOkClick"), () => form = new T());
             return form;
         }
 
@@ -77,7 +51,7 @@ namespace DalnoTra.Tests
             Assert.Contains("<b>Pipe length:</b> 100 m", rep);
             Assert.Contains(F<PressureInputBox>(hl, "preHeadLoss").HTMLFormattedValue, rep);
 
-            Call(hl, "BtnExitClick");
+            Click(hl, "BtnExitClick");
             HeadLoss again = SaveLoadReopen<HeadLoss>();
             Assert.Equal("P-1", F<GeneralHeader>(again, "ghLabels").Tag);
             Assert.Equal("20", F<FlowInputBox>(again, "floFlow").TextValue);
@@ -92,10 +66,10 @@ namespace DalnoTra.Tests
             loc.SIValue = 1.5;
             hl.GetType().GetField("dLocTable", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(hl, 1.5);
             hl.GetType().GetField("sLocalLossesTable", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(hl, "<p>TABLE</p>");
-            Call(hl, "FraLocalResTextManuallyChanged");
+            Click(hl, "FraLocalResTextManuallyChanged");
             Assert.Contains("<p>TABLE</p>", Report(hl, "BtnReportClick"));
             loc.TextValue = "2";
-            Call(hl, "FraLocalResTextManuallyChanged");
+            Click(hl, "FraLocalResTextManuallyChanged");
             Assert.DoesNotContain("TABLE", Report(hl, "BtnReportClick"));
         }
 
@@ -115,7 +89,7 @@ namespace DalnoTra.Tests
             Assert.Contains("<b>Lid:</b> Yes", rep);
             Assert.Contains("<b>Width:</b> 3 m", rep);
 
-            Call(rv, "btnClose_Click");
+            Click(rv, "btnClose_Click");
             RectangleVessel again = SaveLoadReopen<RectangleVessel>();
             Assert.Equal(3, F<LengthInpuBox>(again, "lenWidth").SIValue);
             Assert.Equal(4, F<LengthInpuBox>(again, "lenLength").SIValue);
@@ -150,7 +124,7 @@ namespace DalnoTra.Tests
             F<VolConInputBox>(sf, "vcTSS").TextValue = "20";
             F<AreaLoadInputBox>(sf, "alSludgeCap").TextValue = "2";
             F<TimeInputBox>(sf, "timWat").TextValue = "5";
-            Call(sf, "BtnRecalcClick");
+            Click(sf, "BtnRecalcClick");
             double cycle = 2 / 0.02 * area;
             Assert.Equal(cycle, F<VolumeInputBox>(sf, "volCycleCapacity").SIValue, 9);
             // washing water: 8 m/h for 3 min and 16 m/h for 5 min over the section
@@ -163,7 +137,7 @@ namespace DalnoTra.Tests
             Assert.Contains("<th>Water volume</th>", rep);
             Assert.Contains("</table></p>", rep);
 
-            Call(sf, "BtnExitClick");
+            Click(sf, "BtnExitClick");
             SandFilterWash again = SaveLoadReopen<SandFilterWash>();
             Assert.Equal("5", F<TimeInputBox>(again, "timWat").TextValue);
             Assert.Equal(0.02, F<VolConInputBox>(again, "vcTSS").SIValue, 12);
@@ -176,7 +150,7 @@ namespace DalnoTra.Tests
         {
             frmTSS tss = new frmTSS();
             F<MassInputBox>(tss, "masAfter").TextValue = "0.125";
-            Call(tss, "BtnOKClick");
+            Click(tss, "BtnOKClick");
             Assert.Equal(DialogResult.OK, tss.DialogResult);
             Assert.Equal(0.25, Shared.TempDouble[0], 12);
             Assert.Contains("<b>Filter mass after drying:</b> 0.125 g", Shared.TempString);
@@ -210,7 +184,7 @@ namespace DalnoTra.Tests
             Assert.StartsWith("<H2>Porous media pressure drop</H2>", rep);
             Assert.Contains(F<PressureInputBox>(spf, "prePressureDrop").HTMLFormattedValue, rep);
 
-            Call(spf, "BtnExitClick");
+            Click(spf, "BtnExitClick");
             SPFPressureDrop again = SaveLoadReopen<SPFPressureDrop>();
             Assert.Equal("1", F<LengthInpuBox>(again, "lenLargest").TextValue);
             Assert.Equal(1, F<PressureInputBox>(again, "prePressureDrop").SIValue / F<PressureInputBox>(spf, "prePressureDrop").SIValue, 3);
@@ -221,14 +195,14 @@ namespace DalnoTra.Tests
         {
             AreaQuickCalc ac = new AreaQuickCalc();
             F<LengthInpuBox>(ac, "lenDiameter").TextValue = "2";
-            Call(ac, "BtnOKClick");
+            Click(ac, "BtnOKClick");
             Assert.Equal(DialogResult.OK, ac.DialogResult);
             Assert.Equal(Math.PI, Shared.TempDouble[0], 12);
 
             ac = new AreaQuickCalc();
             F<RadioButton>(ac, "rbRectangle").Checked = true;
             F<LengthInpuBox>(ac, "lenWidth").TextValue = "1.5";
-            Call(ac, "BtnOKClick");
+            Click(ac, "BtnOKClick");
             Assert.Equal(1.5, Shared.TempDouble[0], 12);
         }
 

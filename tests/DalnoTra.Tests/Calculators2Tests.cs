@@ -6,6 +6,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
+using static DalnoTra.Tests.TestEnv;
+
 namespace DalnoTra.Tests
 {
     /// <summary>
@@ -34,46 +36,6 @@ namespace DalnoTra.Tests
         {
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", oldXdg);
             Directory.Delete(xdg, true);
-        }
-
-        static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
-        }
-
-        /// <summary>
-        /// Runs <paramref name="call"/>; the first modal T it opens gets <paramref name="act"/>,
-        /// any other modal window (a message box) is closed.
-        /// </summary>
-        static void OnDialog<T>(Action<T> act, Action call) where T : Form
-        {
-            bool done = false;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-                    if (f is T && !done) { done = true; act((T)f); }
-                    else if (!(f is T)) f.Close();
-            };
-            timer.Start();
-            call();
-            timer.Stop();
-            Assert.True(done);
-        }
-
-        static string Report(Form f, string handler)
-        {
-            bool raised = false;
-            f.GetType().GetEvent("ReportUpdated").AddEventHandler(f, new EventHandler((s, e) => raised = true));
-            Call(f, handler, null, EventArgs.Empty);
-            Assert.True(raised);
-            Assert.EndsWith(Shared.EndOfPart, Shared.ReportString[0]);
-            return Shared.ReportString[0];
         }
 
         static void PickRow(DensityWindow dw, string name)

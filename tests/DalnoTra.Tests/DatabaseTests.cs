@@ -9,6 +9,8 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
+using static DalnoTra.Tests.TestEnv;
+
 namespace DalnoTra.Tests
 {
     /// <summary>
@@ -59,23 +61,13 @@ namespace DalnoTra.Tests
             return ds.Tables[ds.Tables.Count - 1];
         }
 
-        static object Call(object o, string method, params object[] args)
-        {
-            return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
         [Fact]
         public void DensityWindowSelectedRowReachesTempValues()
         {
             Thread.CurrentThread.CurrentCulture = new CultureInfo("cs-CZ");
             Shared.TempDouble[5] = 7;
             DensityWindow dw = new DensityWindow(Shipped(Shared.Piping), Shared.PipingTitle);
-            DataGridView dgv = Field<DataGridView>(dw, "dgvList");
+            DataGridView dgv = F<DataGridView>(dw, "dgvList");
             dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "PE 100 SDR 11 d63").Cells[0];
             Call(dw, "BtnSelectClick", null, EventArgs.Empty);
 

@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using TheArtOfDev.HtmlRenderer.WinForms;
 using Xunit;
 
+using static DalnoTra.Tests.TestEnv;
+
 namespace DalnoTra.Tests
 {
     public class MainFormTests
@@ -18,17 +20,7 @@ namespace DalnoTra.Tests
             form = new MainForm();
         }
 
-        T Field<T>(string name)
-        {
-            return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        object Call(string name, params object[] args)
-        {
-            return typeof(MainForm).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-        }
-
-        string Report { get { return Field<HtmlPanel>("htmlReportPanel").Text; } }
+        string Report { get { return F<HtmlPanel>(form, "htmlReportPanel").Text; } }
 
         static int Count(string s, string part)
         {
@@ -40,11 +32,11 @@ namespace DalnoTra.Tests
         {
             Assert.Contains("Project title", Report);
             Assert.Contains(DateTime.Today.ToString("d"), Report);
-            RibbonTextBox title = Field<RibbonTextBox>("rtbProjectName");
+            RibbonTextBox title = F<RibbonTextBox>(form, "rtbProjectName");
             title.TextBoxText = "Town plant";
-            Call("RtbProjectNameTextBoxValidated", form, EventArgs.Empty);
+            Call(form, "RtbProjectNameTextBoxValidated", form, EventArgs.Empty);
             title.TextBoxText = "City plant";
-            Call("RtbProjectNameTextBoxValidated", form, EventArgs.Empty);
+            Call(form, "RtbProjectNameTextBoxValidated", form, EventArgs.Empty);
             Assert.Contains("<td>City plant</td>", Report);
             Assert.DoesNotContain("Town plant", Report);
             Assert.Equal(1, Count(Report, Shared.HeadTag));
@@ -55,20 +47,20 @@ namespace DalnoTra.Tests
         public void RecordsAreAppendedRemovedByTheirLinkAndCleared()
         {
             Shared.ReportString[0] = "<p>first</p>" + Shared.EndOfPart;
-            Call("ReportUpdateEvent", form, EventArgs.Empty);
+            Call(form, "ReportUpdateEvent", form, EventArgs.Empty);
             Shared.ReportString[0] = "<p>second</p>" + Shared.EndOfPart;
-            Call("ReportUpdateEvent", form, EventArgs.Empty);
+            Call(form, "ReportUpdateEvent", form, EventArgs.Empty);
             Assert.False(ProjectIO.FileSaved);
-            string exported = (string)Call("returnHtmlWithoutRemove");
+            string exported = (string)Call(form, "returnHtmlWithoutRemove");
             Assert.DoesNotContain(Shared.RemoveTag, exported);
             Assert.Contains("<p>second</p>", exported);
 
             string first = Report.Substring(Report.IndexOf(Shared.RemoveTag), Shared.RemoveTag.Length + 3);
-            Call("htmlLinkClicked", form, new TheArtOfDev.HtmlRenderer.Core.Entities.HtmlLinkClickedEventArgs(first));
+            Call(form, "htmlLinkClicked", form, new TheArtOfDev.HtmlRenderer.Core.Entities.HtmlLinkClickedEventArgs(first));
             Assert.DoesNotContain("first", Report);
             Assert.Contains("second", Report);
 
-            Call("RbClearClick", form, EventArgs.Empty);
+            Call(form, "RbClearClick", form, EventArgs.Empty);
             Assert.DoesNotContain("second", Report);
             Assert.Contains("Project title", Report);
         }
@@ -77,12 +69,12 @@ namespace DalnoTra.Tests
         public void LanguageSwitchRebuildsTheHeadInCzechAndBack()
         {
             Shared.ReportString[0] = "<p>record</p>" + Shared.EndOfPart;
-            Call("ReportUpdateEvent", form, EventArgs.Empty);
-            Call("RbCzechClick", form, EventArgs.Empty);
+            Call(form, "ReportUpdateEvent", form, EventArgs.Empty);
+            Call(form, "RbCzechClick", form, EventArgs.Empty);
             Assert.Contains("Název projektu", Report);
             Assert.Contains("<p>record</p>", Report);
-            Assert.Equal("Čeština", Field<RibbonButton>("rbCzech").Text);
-            Call("RbEnglishClick", form, EventArgs.Empty);
+            Assert.Equal("Čeština", F<RibbonButton>(form, "rbCzech").Text);
+            Call(form, "RbEnglishClick", form, EventArgs.Empty);
             Assert.Contains("Project title", Report);
             Assert.DoesNotContain("Název projektu", Report);
             Assert.Equal("en-GB", ProjectIO.UILanguage);
@@ -91,12 +83,12 @@ namespace DalnoTra.Tests
         [Fact]
         public void ExitWritesTheHeadAndTheRecentListToTheSettings()
         {
-            RibbonTextBox client = Field<RibbonTextBox>("rtbClient");
+            RibbonTextBox client = F<RibbonTextBox>(form, "rtbClient");
             client.TextBoxText = "Water board";
-            Call("RtbClientTextBoxValidated", form, EventArgs.Empty);
+            Call(form, "RtbClientTextBoxValidated", form, EventArgs.Empty);
             Shared.RecentFiles.InsertItem("/p/exit.dalnomex");
             ProjectIO.FileSaved = true;
-            Call("RbExitClick", form, EventArgs.Empty);
+            Call(form, "RbExitClick", form, EventArgs.Empty);
             Assert.Equal("Water board", Properties.Settings.Default.Client);
             Assert.Equal("/p/exit.dalnomex", Properties.Settings.Default.Recent0);
             Properties.Settings.Default.Reset();
@@ -105,15 +97,15 @@ namespace DalnoTra.Tests
         [Fact]
         public void ThemeStepsAndAChangedCssRestylesTheReport()
         {
-            Call("RudLayoutUpButtonClicked", form, null);
-            Assert.Equal("1", Field<RibbonUpDown>("rudLayout").Value);
-            Assert.NotEqual(RibbonTheme.Normal, Field<Ribbon>("ribRibbon").ThemeColor);
-            Call("RudLayoutDownButtonClicked", form, null);
-            Assert.Equal(RibbonTheme.Normal, Field<Ribbon>("ribRibbon").ThemeColor);
+            Call(form, "RudLayoutUpButtonClicked", form, null);
+            Assert.Equal("1", F<RibbonUpDown>(form, "rudLayout").Value);
+            Assert.NotEqual(RibbonTheme.Normal, F<Ribbon>(form, "ribRibbon").ThemeColor);
+            Call(form, "RudLayoutDownButtonClicked", form, null);
+            Assert.Equal(RibbonTheme.Normal, F<Ribbon>(form, "ribRibbon").ThemeColor);
 
             string old = Shared.CSSStyle;
             Shared.CSSStyle = "h2 { color: red; }";
-            Call("ReportThemeEvent", form, EventArgs.Empty);
+            Call(form, "ReportThemeEvent", form, EventArgs.Empty);
             Shared.CSSStyle = old;
             Assert.Contains(Shared.CSSStyleBegin + "h2 { color: red; }" + Shared.CSSStyleEnd, Report);
             Assert.Equal(1, Count(Report, Shared.CSSStyleBegin));

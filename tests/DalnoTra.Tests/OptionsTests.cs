@@ -2,6 +2,8 @@ using System;
 using System.Reflection;
 using Xunit;
 
+using static DalnoTra.Tests.TestEnv;
+
 namespace DalnoTra.Tests
 {
     public class OptionsTests : IDisposable
@@ -25,17 +27,7 @@ namespace DalnoTra.Tests
             Shared.settling_CriticalRe = criticalRe;
             Shared.CSSStyle = css;
             using (Options o = new Options())
-                ClickOk(o);
-        }
-
-        static T Page<T>(Options o, string name)
-        {
-            return (T)typeof(Options).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static void ClickOk(Options o)
-        {
-            typeof(Options).GetMethod("BtnOKClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
+                Click(o, "BtnOKClick");
         }
 
         [Fact]
@@ -43,10 +35,10 @@ namespace DalnoTra.Tests
         {
             using (Options o = new Options())
             {
-                Page<SettingsPages.Biology>(o, "pgBiology").SettlingRate = 0.0005;
-                Page<SettingsPages.Agitating>(o, "pgAgitating").PBNumOfBlades = 3;
-                Page<SettingsPages.Settling>(o, "pgSettling").CriticalReynolds = 2300;
-                ClickOk(o);
+                F<SettingsPages.Biology>(o, "pgBiology").SettlingRate = 0.0005;
+                F<SettingsPages.Agitating>(o, "pgAgitating").PBNumOfBlades = 3;
+                F<SettingsPages.Settling>(o, "pgSettling").CriticalReynolds = 2300;
+                Click(o, "BtnOKClick");
             }
             Assert.Equal(0.0005, Shared.biology_SettlingRate);
             Assert.Equal(0.0005, Properties.Settings.Default.Biology_SettlingRate);
@@ -62,15 +54,15 @@ namespace DalnoTra.Tests
             using (Options o = new Options())
             {
                 o.ThemeUpdated += (s, e) => raised++;
-                ClickOk(o);
+                Click(o, "BtnOKClick");
             }
             Assert.Equal(0, raised);
 
             using (Options o = new Options())
             {
                 o.ThemeUpdated += (s, e) => raised++;
-                Page<SettingsPages.Report>(o, "pgReport").CSSText = "td { color: red }";
-                ClickOk(o);
+                F<SettingsPages.Report>(o, "pgReport").CSSText = "td { color: red }";
+                Click(o, "BtnOKClick");
             }
             Assert.Equal(1, raised);
             Assert.Equal("td { color: red }", Shared.CSSStyle);
@@ -82,12 +74,12 @@ namespace DalnoTra.Tests
         {
             double g = Shared.global_g, saved = Properties.Settings.Default.Global_g;
             using (Options o = new Options())
-                Page<SettingsPages.General>(o, "pgGeneral").Gconst = 1.62;
+                F<SettingsPages.General>(o, "pgGeneral").Gconst = 1.62;
 
             Assert.Equal(g, Shared.global_g);
             Assert.Equal(saved, Properties.Settings.Default.Global_g);
             using (Options o = new Options())
-                Assert.Equal(g, Page<SettingsPages.General>(o, "pgGeneral").Gconst);
+                Assert.Equal(g, F<SettingsPages.General>(o, "pgGeneral").Gconst);
         }
     }
 }

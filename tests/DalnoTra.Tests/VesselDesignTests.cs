@@ -2,6 +2,8 @@ using System;
 using System.Reflection;
 using Xunit;
 
+using static DalnoTra.Tests.TestEnv;
+
 namespace DalnoTra.Tests
 {
     public class VesselDesignTests
@@ -10,16 +12,6 @@ namespace DalnoTra.Tests
         {
             TestEnv.Init();
             ProjectIO.ClearProject();
-        }
-
-        static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static void Call(object o, string name, params object[] args)
-        {
-            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
         }
 
         [Fact]
