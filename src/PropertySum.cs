@@ -102,7 +102,7 @@ namespace DalnoTra
             
             foreach (DataGridViewRow row in dgvList.Rows)
             {
-                if (row.Cells[1].Value != null && row.Cells[2].Value != null)
+                if (row.Cells[iCount].Value != null && row.Cells[iProperty].Value != null)
                 {
                     dTemp = 0;
 
@@ -118,7 +118,7 @@ namespace DalnoTra
                         {
                             // The line cost is written with two decimals, such as 7.50, while
                             // txtSum shows one.
-                            sTableHTML +=@"<tr><td>" + row.Cells[0].Value.ToString() + @"</td><td>" + row.Cells[1].Value.ToString() + @"</td><td>" + row.Cells[2].Value.ToString() + @"</td><td>" + dTemp.ToString("0.00") + "</td></tr>";
+                            sTableHTML +=@"<tr><td>" + row.Cells[0].Value.ToString() + @"</td><td>" + row.Cells[iProperty].Value.ToString() + @"</td><td>" + row.Cells[iCount].Value.ToString() + @"</td><td>" + dTemp.ToString("0.00") + "</td></tr>";
                         }
                     }
                     //Высчитываем общую сумму
@@ -231,8 +231,10 @@ namespace DalnoTra
 
         private void DgvListCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            // Any edited value makes saving possible.
+            // Any edited value makes saving possible. The sum is counted again here, after the
+            // value is committed, since CellValidated may run before that under Mono.
             btnSave.Enabled = true;
+            calculateSum(false);
         }
 
         private void BtnSaveClick(object sender, EventArgs e)

@@ -14,6 +14,7 @@ namespace DalnoTra
 		private double dCalcTSS = 0;
 		private double dAirTotal = 0;
 		private double dWaterTotal = 0;
+		private double dWaterTotalSI = 0;
 		private double dTimeTotal = 0;
 
 		private System.ComponentModel.IContainer components;
@@ -82,7 +83,7 @@ namespace DalnoTra
       masMedia.SIValue = areSection.SIValue * lenCylHeight.SIValue * denMedium.SIValue;
 
       // fillTable must run before the daily consumption below, because it resets and refills
-      // dWaterTotal.
+      // dWaterTotalSI.
       fillTable();
 
       if (vcTSS.SIValue > 0)
@@ -108,8 +109,7 @@ namespace DalnoTra
       {
         // Washes per day times the water used per wash. 24 * 3600 is the integer 86400 and becomes
         // a double through the division. Example: a 43200 s cycle gives 2 washes a day.
-        // dWaterTotal is summed from UnitedValue, so it is in the volume unit shown in the table.
-        volDailyCon.SIValue = 24 * 3600 / timCycleLength.SIValue * dWaterTotal;
+        volDailyCon.SIValue = 24 * 3600 / timCycleLength.SIValue * dWaterTotalSI;
       }
 
 		}
@@ -134,6 +134,7 @@ namespace DalnoTra
       // Totals are cleared on every call, so repeated recalculation does not add up old values.
       dAirTotal = 0;
       dWaterTotal = 0;
+      dWaterTotalSI = 0;
       dTimeTotal = 0;
 
 
@@ -215,6 +216,7 @@ namespace DalnoTra
           viBox.UnitSelectedIndex = iIndex;
         }
         dWaterTotal += viBox.UnitedValue;
+        dWaterTotalSI += viBox.SIValue;
         emptysubrow[4] = viBox.TextValue;
 
         iIndex = fiBox.UnitIndex(floFlow.UnitText);
@@ -268,6 +270,7 @@ namespace DalnoTra
         }
 
         dWaterTotal += viBox.UnitedValue;
+        dWaterTotalSI += viBox.SIValue;
         emptysubrow[4] = viBox.TextValue;
         emptysubrow[5] = "0";
 

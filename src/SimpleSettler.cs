@@ -160,16 +160,23 @@ namespace DalnoTra
                     ghLabels.Matter = ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[3].Field<string>(1);
                     ghLabels.Note = ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[4].Field<string>(1);
                     // The unit is set before the value so that TextValue is read in the stored
-                    // unit. An unknown unit string (-1) leaves the current unit selected.
+                    // unit. An unknown unit string (-1) leaves the current unit selected. The
+                    // inputs are restored without their change handlers, each concentration after
+                    // the density it converts with, and the results are computed once below.
+                    floInlet.TrigSIVChangedEvent = mcInlet.TrigSIVChangedEvent = denInlet.TrigSIVChangedEvent = visInlet.TrigSIVChangedEvent = false;
+                    speSettlingVelocity.TrigSIVChangedEvent = floClarified.TrigSIVChangedEvent = mcClarified.TrigSIVChangedEvent = denClarified.TrigSIVChangedEvent = false;
+                    floSludge.TrigSIVChangedEvent = mcSludge.TrigSIVChangedEvent = denSludge.TrigSIVChangedEvent = false;
+                    lenCylindric.TrigSIVChangedEvent = angAngle.TrigSIVChangedEvent = lenDiameter.TrigSIVChangedEvent = false;
                     int i = floInlet.UnitIndex(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[5].Field<string>(2));
                     if (i != -1) floInlet.UnitSelectedIndex = i;
                     floInlet.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[5].Field<string>(1));
-                    i = mcInlet.UnitIndex(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[6].Field<string>(2));
-                    if (i != -1) mcInlet.UnitSelectedIndex = i;
-                    mcInlet.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[6].Field<string>(1));
                     i = denInlet.UnitIndex(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[7].Field<string>(2));
                     if (i != -1) denInlet.UnitSelectedIndex = i;
                     denInlet.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[7].Field<string>(1));
+                    mcInlet.SIDensity = denInlet.SIValue;
+                    i = mcInlet.UnitIndex(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[6].Field<string>(2));
+                    if (i != -1) mcInlet.UnitSelectedIndex = i;
+                    mcInlet.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[6].Field<string>(1));
                     i = visInlet.UnitIndex(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[8].Field<string>(2));
                     if (i != -1) visInlet.UnitSelectedIndex = i;
                     visInlet.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[8].Field<string>(1));
@@ -179,21 +186,23 @@ namespace DalnoTra
                     i = floClarified.UnitIndex(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[10].Field<string>(2));
                     if (i != -1) floClarified.UnitSelectedIndex = i;
                     floClarified.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[10].Field<string>(1));
-                    i = mcClarified.UnitIndex(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[11].Field<string>(2));
-                    if (i != -1) mcClarified.UnitSelectedIndex = i;
-                    mcClarified.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[11].Field<string>(1));
                     i = denClarified.UnitIndex(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[12].Field<string>(2));
                     if (i != -1) denClarified.UnitSelectedIndex = i;
                     denClarified.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[12].Field<string>(1));
+                    mcClarified.SIDensity = denClarified.SIValue;
+                    i = mcClarified.UnitIndex(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[11].Field<string>(2));
+                    if (i != -1) mcClarified.UnitSelectedIndex = i;
+                    mcClarified.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[11].Field<string>(1));
                     i = floSludge.UnitIndex(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[13].Field<string>(2));
                     if (i != -1) floSludge.UnitSelectedIndex = i;
                     floSludge.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[13].Field<string>(1));
-                    i = mcSludge.UnitIndex(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[14].Field<string>(2));
-                    if (i != -1) mcSludge.UnitSelectedIndex = i;
-                    mcSludge.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[14].Field<string>(1));
                     i = denSludge.UnitIndex(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[15].Field<string>(2));
                     if (i != -1) denSludge.UnitSelectedIndex = i;
                     denSludge.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[15].Field<string>(1));
+                    mcSludge.SIDensity = denSludge.SIValue;
+                    i = mcSludge.UnitIndex(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[14].Field<string>(2));
+                    if (i != -1) mcSludge.UnitSelectedIndex = i;
+                    mcSludge.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[14].Field<string>(1));
                     i = lenCylindric.UnitIndex(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[16].Field<string>(2));
                     if (i != -1) lenCylindric.UnitSelectedIndex = i;
                     lenCylindric.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[16].Field<string>(1));
@@ -205,6 +214,10 @@ namespace DalnoTra
                     lenDiameter.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[18].Field<string>(1));
                 }
                 catch (Exception) { MessageBox.Show(Shared.rmSource.GetString("LoadingDataFailed"), Shared.rmSource.GetString("ErrorLoadingTable")); }
+                floInlet.TrigSIVChangedEvent = mcInlet.TrigSIVChangedEvent = denInlet.TrigSIVChangedEvent = visInlet.TrigSIVChangedEvent = true;
+                speSettlingVelocity.TrigSIVChangedEvent = floClarified.TrigSIVChangedEvent = mcClarified.TrigSIVChangedEvent = denClarified.TrigSIVChangedEvent = true;
+                floSludge.TrigSIVChangedEvent = mcSludge.TrigSIVChangedEvent = denSludge.TrigSIVChangedEvent = true;
+                lenCylindric.TrigSIVChangedEvent = angAngle.TrigSIVChangedEvent = lenDiameter.TrigSIVChangedEvent = true;
                 // Runs even after a failed load, so the derived boxes match whatever was loaded.
                 generateResults();
             }

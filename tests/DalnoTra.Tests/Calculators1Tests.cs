@@ -146,6 +146,19 @@ namespace DalnoTra.Tests
         }
 
         [Fact]
+        public void SandFilterWashDailyWaterIsTheSameInALitreFlowUnit()
+        {
+            SandFilterWash sf = new SandFilterWash();
+            F<VolConInputBox>(sf, "vcTSS").TextValue = "20";
+            F<AreaLoadInputBox>(sf, "alSludgeCap").TextValue = "2";
+            Click(sf, "BtnRecalcClick");
+            double daily = F<VolumeInputBox>(sf, "volDailyCon").SIValue;
+            F<FlowInputBox>(sf, "floFlow").UnitSelectedIndex = 1;
+            Click(sf, "BtnRecalcClick");
+            Assert.Equal(1, F<VolumeInputBox>(sf, "volDailyCon").SIValue / daily, 6);
+        }
+
+        [Fact]
         public void SandFilterWashReportsTheTSSTestOnlyWhileItsResultIsUsed()
         {
             frmTSS tss = new frmTSS();

@@ -114,6 +114,24 @@ namespace DalnoTra.Tests
         }
 
         [Fact]
+        public void SimpleSettlerReloadsItsInputsAsStored()
+        {
+            SimpleSettler stored = new SimpleSettler();
+            F<GeneralHeader>(stored, "ghLabels").Tag = "S-1";
+            F<FlowInputBox>(stored, "floInlet").TextValue = "20";
+            F<DensityInputBox>(stored, "denInlet").TextValue = "1050";
+            F<MassConcInputBox>(stored, "mcInlet").TextValue = "525";
+            double clarified = F<FlowInputBox>(stored, "floClarified").SIValue;
+            Call(stored, "BtnExitClick", null, EventArgs.Empty);
+
+            SimpleSettler loaded = null;
+            OnDialog<EqSelect>(eq => Call(eq, "BtnOkClick", null, EventArgs.Empty), () => loaded = new SimpleSettler());
+            Assert.Equal("20", F<FlowInputBox>(loaded, "floInlet").TextValue);
+            Assert.Equal("525", F<MassConcInputBox>(loaded, "mcInlet").TextValue);
+            Assert.Equal(1, F<FlowInputBox>(loaded, "floClarified").SIValue / clarified, 3);
+        }
+
+        [Fact]
         public void SimpleSettlerTakesTheParticleVelocityAndItsRecord()
         {
             SimpleSettler ss = new SimpleSettler();

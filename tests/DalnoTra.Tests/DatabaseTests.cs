@@ -106,7 +106,8 @@ namespace DalnoTra.Tests
             Call(ps, "BtnSelectClick", null, EventArgs.Empty);
 
             Assert.Equal(1.1, Shared.TempDouble[0], 10);
-            Assert.Contains("<td>Elbow</td>", Shared.TempString);
+            // Value is the caller's property column, Count its count column
+            Assert.Contains("<tr><td>Elbow</td><td>0,3</td><td>2</td><td>0,60</td></tr>", Shared.TempString);
             Assert.DoesNotContain("Tee", Shared.TempString);
         }
 
