@@ -546,6 +546,9 @@ namespace DalnoTra
             }
         }
 
+        /// <summary>
+        /// The report of the chosen project, or null when the dialog is cancelled.
+        /// </summary>
         public static string LoadDataDlg()
         {
             OpenFileDialog LoadProjectDialog = new OpenFileDialog() { Filter = "DalnoTra files (*.dalnomex)|*.dalnomex" };
@@ -558,7 +561,7 @@ namespace DalnoTra
                 return LoadData(LoadProjectDialog.FileName);
             }
             else
-                return "";
+                return null;
         }
 
         public static void ClearProject()

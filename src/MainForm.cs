@@ -147,6 +147,18 @@ namespace DalnoTra
 			return source;
 		}
 
+		/// <summary>
+		/// Mono on Linux does not open a document through Process.Start, so there the file is
+		/// handed to the desktop's opener, xdg-open.
+		/// </summary>
+		static void openExported(string file)
+		{
+			if (Type.GetType("Mono.Runtime") == null)
+				Process.Start(file);
+			else
+				Process.Start(new ProcessStartInfo("xdg-open", "\"" + file + "\"") { UseShellExecute = false }).Dispose();
+		}
+
 		void actualizeWindowTitle()
 		{
 			this.Text = Application.ProductName + "   " + ProjectIO.FileName;
@@ -272,7 +284,8 @@ namespace DalnoTra
 
 		/// <summary>
 		/// Unknown names fall back to RibbonTheme.Normal. rudLayout holds the index of the theme,
-		/// which matches lThemes because fillThemeCombo adds both in enum order.
+		/// which matches lThemes because fillThemeCombo adds both in enum order. The theme set is
+		/// kept in ProjectIO.UITheme, which writeSettings persists.
 		/// </summary>
 		void setTheme(string themeName)
 		{
@@ -294,6 +307,7 @@ namespace DalnoTra
 				}					
 			}
 			ribRibbon.ThemeColor = Rt;
+			ProjectIO.UITheme = Rt.ToString();
 		}
 		
 		/// <summary>
@@ -351,6 +365,7 @@ namespace DalnoTra
 				fillProjectHeader();
 				rtbDate.TextBoxText = ProjectIO.Date;
 				ribRibbon.OrbDropDown.RecentItems.AddRange(_orlList);
+				actualizeWindowTitle();
 			}
 			catch (Exception)
 			{
@@ -371,7 +386,11 @@ namespace DalnoTra
 			rtbClient.TextBoxText = ProjectIO.Client;
 			rtbCalcAuthor.TextBoxText = ProjectIO.Author;
 			rtbCompany.TextBoxText = ProjectIO.Company;
+			rtbDate.TextBoxText = ProjectIO.Date;
 			actualizeWindowTitle();
+			// A project that fails to load leaves a new one, as New does.
+			if (htmlReportPanel.Text == "")
+				OrbNewClick(this, EventArgs.Empty);
 		}
 
 		/// <summary>
@@ -408,7 +427,9 @@ namespace DalnoTra
 			if (Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + Shared.DBUpdateFolder))
 			{
 				UpdateDB UD = new UpdateDB();
-				UD.ShowDialog();
+				// An empty folder is reported by the constructor, which answers the dialog.
+				if (UD.DialogResult == DialogResult.None)
+					UD.ShowDialog();
 			}
 
 			// Recent files
@@ -476,6 +497,7 @@ namespace DalnoTra
 			rtbClient.TextBoxText = ProjectIO.Client;
 			rtbCalcAuthor.TextBoxText = ProjectIO.Author;
 			rtbCompany.TextBoxText = ProjectIO.Company;
+			rtbDate.TextBoxText = ProjectIO.Date;
 		}
 
 		/// <summary>
@@ -558,7 +580,7 @@ namespace DalnoTra
 					string s = returnHtmlWithoutRemove() + Shared.HTMLDocFooter;
 					File.WriteAllText(SFD.FileName, s);
 					if (rcbOpenExport.Checked)
-						Process.Start(SFD.FileName);
+						openExported(SFD.FileName);
 					else
 						MessageBox.Show(Shared.rmSource.GetString("RepCreatedAt") + SFD.FileName, Shared.rmSource.GetString("RepTitle"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
@@ -592,7 +614,7 @@ namespace DalnoTra
 
 					File.WriteAllBytes(SFD.FileName, pdf);
 					if (rcbOpenExport.Checked)
-						Process.Start(SFD.FileName);
+						openExported(SFD.FileName);
 					else
 						MessageBox.Show(Shared.rmSource.GetString("RepCreatedAt") + SFD.FileName, Shared.rmSource.GetString("RepTitle"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
@@ -691,10 +713,17 @@ namespace DalnoTra
 
 		void OrbOpenClick(object sender, EventArgs e)
 		{
-			htmlReportPanel.Text = ProjectIO.LoadDataDlg();
+			string report = ProjectIO.LoadDataDlg();
+			// Cancel leaves the open project as it is.
+			if (report == null)
+				return;
+			htmlReportPanel.Text = report;
 			fillProjectHeader();
 			actualizeWindowTitle();
 			actualizeRecentFiles();
+			// A project that fails to load leaves a new one, as New does.
+			if (report == "")
+				OrbNewClick(this, e);
 		}
 
 		void OrbSaveClick(object sender, EventArgs e)

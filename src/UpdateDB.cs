@@ -34,11 +34,12 @@ namespace DalnoTra
             fiLocal = diLocal.GetFiles();
             fiNew = diNew.GetFiles();
             // An empty update folder ends construction here, before InitializeComponent, so no
-            // controls or labels are created.
+            // controls or labels are created; the dialog is answered and is not shown.
             if (fiNew.Length == 0)
             {
                 MessageBox.Show(Shared.rmSource.GetString("DBUEmpty"), Shared.rmSource.GetString("Information"),
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult = DialogResult.Cancel;
                 return;
             }
 

@@ -46,6 +46,9 @@ namespace TheArtOfDev.HtmlRenderer.WinForms
             VerticalScroll = new LineScroll(view);
             Controls.Add(view);
             view.MouseUp += ViewMouseUp;
+            // Mono hides the scroll bar of text set while a modal dialog disables the window, so the
+            // scroll bars are worked out again when the window is enabled.
+            view.EnabledChanged += (s, e) => { view.ScrollBars = RichTextBoxScrollBars.None; view.ScrollBars = RichTextBoxScrollBars.Both; };
             view.MouseMove += (s, e) => view.Cursor = LinkAt(e.Location) != null ? Cursors.Hand : Cursors.IBeam;
         }
 

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using TheArtOfDev.HtmlRenderer.WinForms;
@@ -95,11 +97,31 @@ namespace DalnoTra.Tests
         }
 
         [Fact]
+        public void ARecentProjectBringsItsDateAndABrokenOneLeavesANewProject()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".dalnomex");
+            ProjectIO.Date = "1.2.2020";
+            ProjectIO.SaveData(path, Report);
+            F<RibbonTextBox>(form, "rtbDate").TextBoxText = DateTime.Today.ToString("d");
+            Shared.RecentFiles.InsertItem(path);
+            Call(form, "ORL_Click", F<List<RibbonOrbRecentItem>>(form, "_orlList")[0], EventArgs.Empty);
+            Assert.Equal("1.2.2020", F<RibbonTextBox>(form, "rtbDate").TextBoxText);
+
+            File.WriteAllText(path, "<Project />");
+            Shared.RecentFiles.InsertItem(path);
+            Call(form, "ORL_Click", F<List<RibbonOrbRecentItem>>(form, "_orlList")[0], EventArgs.Empty);
+            File.Delete(path);
+            Assert.Contains("Project title", Report);
+            Assert.Equal("DalnoTra   [Untitled]", form.Text);
+        }
+
+        [Fact]
         public void ThemeStepsAndAChangedCssRestylesTheReport()
         {
             Call(form, "RudLayoutUpButtonClicked", form, null);
             Assert.Equal("1", F<RibbonUpDown>(form, "rudLayout").Value);
             Assert.NotEqual(RibbonTheme.Normal, F<Ribbon>(form, "ribRibbon").ThemeColor);
+            Assert.Equal(F<Ribbon>(form, "ribRibbon").ThemeColor.ToString(), ProjectIO.UITheme);
             Call(form, "RudLayoutDownButtonClicked", form, null);
             Assert.Equal(RibbonTheme.Normal, F<Ribbon>(form, "ribRibbon").ThemeColor);
 
