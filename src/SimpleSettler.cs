@@ -151,6 +151,8 @@ namespace DalnoTra
             if (es.ItemsCount == 0) return;
             if (es.ShowDialog() == DialogResult.OK)
             {
+                UnitInputBox[] inputs = { floInlet, mcInlet, denInlet, visInlet, speSettlingVelocity, floClarified, mcClarified,
+                    denClarified, floSludge, mcSludge, denSludge, lenCylindric, angAngle, lenDiameter };
                 try
                 {
                     // Any missing row or bad field jumps to the catch. Fields loaded before the
@@ -163,10 +165,7 @@ namespace DalnoTra
                     // unit. An unknown unit string (-1) leaves the current unit selected. The
                     // inputs are restored without their change handlers, each concentration after
                     // the density it converts with, and the results are computed once below.
-                    floInlet.TrigSIVChangedEvent = mcInlet.TrigSIVChangedEvent = denInlet.TrigSIVChangedEvent = visInlet.TrigSIVChangedEvent = false;
-                    speSettlingVelocity.TrigSIVChangedEvent = floClarified.TrigSIVChangedEvent = mcClarified.TrigSIVChangedEvent = denClarified.TrigSIVChangedEvent = false;
-                    floSludge.TrigSIVChangedEvent = mcSludge.TrigSIVChangedEvent = denSludge.TrigSIVChangedEvent = false;
-                    lenCylindric.TrigSIVChangedEvent = angAngle.TrigSIVChangedEvent = lenDiameter.TrigSIVChangedEvent = false;
+                    foreach (UnitInputBox b in inputs) b.TrigSIVChangedEvent = false;
                     int i = floInlet.UnitIndex(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[5].Field<string>(2));
                     if (i != -1) floInlet.UnitSelectedIndex = i;
                     floInlet.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[5].Field<string>(1));
@@ -214,10 +213,7 @@ namespace DalnoTra
                     lenDiameter.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[18].Field<string>(1));
                 }
                 catch (Exception) { MessageBox.Show(Shared.rmSource.GetString("LoadingDataFailed"), Shared.rmSource.GetString("ErrorLoadingTable")); }
-                floInlet.TrigSIVChangedEvent = mcInlet.TrigSIVChangedEvent = denInlet.TrigSIVChangedEvent = visInlet.TrigSIVChangedEvent = true;
-                speSettlingVelocity.TrigSIVChangedEvent = floClarified.TrigSIVChangedEvent = mcClarified.TrigSIVChangedEvent = denClarified.TrigSIVChangedEvent = true;
-                floSludge.TrigSIVChangedEvent = mcSludge.TrigSIVChangedEvent = denSludge.TrigSIVChangedEvent = true;
-                lenCylindric.TrigSIVChangedEvent = angAngle.TrigSIVChangedEvent = lenDiameter.TrigSIVChangedEvent = true;
+                foreach (UnitInputBox b in inputs) b.TrigSIVChangedEvent = true;
                 // Runs even after a failed load, so the derived boxes match whatever was loaded.
                 generateResults();
             }
