@@ -222,6 +222,8 @@ namespace DalnoTra
 
             generateResults();
 
+            // The liquid height follows the tank height, and the agitator position limit follows it.
+            lenAgABottom.UpperLimit = lenLiquidHeight.SIValue * 0.6;
 
 
             lenHeight.TrigSIVChangedEvent = true;

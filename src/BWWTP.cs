@@ -119,9 +119,9 @@ namespace DalnoTra
 				iNoReports++;
 			}
 
-			if (Shared.ReportString.Length < iNoReports)
+			if (Shared.ReportString.Length <= iNoReports)
 			{
-				Array.Resize(ref Shared.ReportString, iNoReports);
+				Array.Resize(ref Shared.ReportString, iNoReports + 1);
 			}
 
 			//report biology data

@@ -399,10 +399,9 @@ namespace DalnoTra
 
             foreach (ProjectIO.CalcType c in Enum.GetValues(typeof(ProjectIO.CalcType)))
             {
-                // Matches by substring in declaration order, so the first enum name found anywhere
-                // in the table name wins, including inside the tag. A tag such as "StaticMixer1"
-                // with calc "VesselDesign" returns StaticMixer.
-                if (tableName.IndexOf(c.ToString()) >= 0)
+                // Only the part after the delimiter names the calculation, so a tag such as
+                // "StaticMixer1" with calc "VesselDesign" returns VesselDesign.
+                if (tableName.Substring(tableName.IndexOf(_Delimiter) + 1) == c.ToString())
                     return c;
             }
             return CalcType.NotDefined;
@@ -465,8 +464,9 @@ namespace DalnoTra
                 dsProject.WriteXml(sPath, XmlWriteMode.IgnoreSchema);
                 bFileSaved = true;
             }
-            catch (IOException)
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
             {
+                MessageBox.Show(Shared.rmSource.GetString("FailedToSave") + ex.Message, Shared.rmSource.GetString("ErrorWritingFile"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             return true;
@@ -487,9 +487,9 @@ namespace DalnoTra
             };
             if (SaveProjectDialog.ShowDialog() == DialogResult.OK)
             {
-                // The result of SaveData is not checked, so the file name and recent list update
-                // even when the write failed.
-                SaveData(SaveProjectDialog.FileName, HTMLText);
+                // A failed write keeps the file name and the recent list as they were.
+                if (!SaveData(SaveProjectDialog.FileName, HTMLText))
+                    return false;
                 ProjectIO.fileName = SaveProjectDialog.FileName;
                 Shared.RecentFiles.InsertItem(fileName);
                 return true;
@@ -539,7 +539,7 @@ namespace DalnoTra
                 else
                     return "";
             }
-            catch (IOException ex)
+            catch (Exception ex) when (ex is IOException || ex is System.Xml.XmlException)
             {
                 MessageBox.Show(Shared.rmSource.GetString("FailedToLoad") + sPath + " " + ex.Message, "Loading error", MessageBoxButtons.OK);
                 return "";                    
@@ -609,6 +609,10 @@ namespace DalnoTra
             catch (Exception)
             {
                 return -1;
+            }
+            finally
+            {
+                zipFile.Dispose();
             }
         }
     }

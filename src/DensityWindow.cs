@@ -54,10 +54,11 @@ namespace DalnoTra
 
             try
             {
-                XmlReader reader = XmlReader.Create(sourceXmlFilePath, new XmlReaderSettings());
-                ds = new DataSet();
-                ds.ReadXml(reader);
-                reader.Close();
+                using (XmlReader reader = XmlReader.Create(sourceXmlFilePath, new XmlReaderSettings()))
+                {
+                    ds = new DataSet();
+                    ds.ReadXml(reader);
+                }
                 // The last inferred table holds the rows; numbers get the current decimal separator.
                 DataTable table = ds.Tables[ds.Tables.Count - 1];
                 foreach (DataRow dr in table.Rows)

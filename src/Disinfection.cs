@@ -379,9 +379,9 @@ namespace DalnoTra
 			{
 				this.iNoReports++;
 			}
-			if (Shared.ReportString.Length < this.iNoReports)
+			if (Shared.ReportString.Length <= this.iNoReports)
 			{
-				Array.Resize(ref Shared.ReportString, this.iNoReports);
+				Array.Resize(ref Shared.ReportString, this.iNoReports + 1);
 			}
 			Shared.ReportString[this.iNoReports] = "<" + Shared.MethodTag + ">" + Shared.rmSource.GetString("ChemicalDosing") + "</" + Shared.MethodTag + "><p><b>" + ghLabels.EqTagLabel + "</b> " + ghLabels.Tag + "<br /><b>" + ghLabels.NotesLabel + "</b> " + this.ghLabels.Note + "<br /><b>" + ghLabels.ConstMatLabel + "</b> " + this.ghLabels.ConstMat + "<br /><h3>" + this.grpInput.Text + "</h3>" + this.volcStorDisinf.HTMLFormattedValue + "<br />" + this.massConc.HTMLFormattedValue + "<br />" + this.denDensity.HTMLFormattedValue + "<br />" + this.fraFirstDilution.HTMLFormattedValue + "<br />" + this.volConcResult.HTMLFormattedValue + "<br />" + this.floTargetFlow.HTMLFormattedValue + "<br /><h3>" + this.grpResult.Text + "</h3>" + this.floResult.HTMLFormattedValue + "<br />" + this.massReagentFlow.HTMLFormattedValue + "<br />" + this.volAnnualConsumption.HTMLFormattedValue + "<br />" + this.masAnualConsumpt.HTMLFormattedValue + "<br />" + Shared.EndOfPart;
 			this.OnReportGenerated(new EventArgs());

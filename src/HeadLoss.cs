@@ -236,8 +236,8 @@ namespace DalnoTra
         if (MessageBox.Show("Report has been already saved. Append (YES) or Replace (NO)?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
           this.iNoReports++;
       }
-      if (Shared.ReportString.Length < this.iNoReports)
-        Array.Resize(ref Shared.ReportString, this.iNoReports);
+      if (Shared.ReportString.Length <= this.iNoReports)
+        Array.Resize(ref Shared.ReportString, this.iNoReports + 1);
       // Fields appear in a fixed order. The local losses text is inserted as it stands and stays
       // empty unless a table was picked and its value has not been typed over.
       Shared.ReportString[this.iNoReports] = "<" + Shared.MethodTag + ">" + Shared.rmSource.GetString("HeadLossCalculation") + "</" + Shared.MethodTag + ">" +

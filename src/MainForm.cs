@@ -87,7 +87,7 @@ namespace DalnoTra
 		/// Appends every non-empty entry of Shared.ReportString to the panel, each behind a
 		/// remove-link marker numbered with iRecords. The counter also advances for empty entries,
 		/// so numbers can skip: entries {"", "a"} with iRecords at 4 give one record numbered
-		/// "005".
+		/// "005". Numbers already in the panel, such as those of an opened project, are skipped.
 		/// </summary>
 		private void actualizeReport()
 		{
@@ -96,6 +96,8 @@ namespace DalnoTra
 				string sTmp;
 				if (Shared.ReportString[i] != "")
 				{					
+					while (htmlReportPanel.Text.Contains(Shared.RemoveTag + iRecords.ToString("000") + "\""))
+						iRecords++;
 					sTmp = Shared.BeforeRT + Shared.RemoveTag + iRecords.ToString("000") + Shared.RemoveLink + Shared.AfterRT;
 					htmlReportPanel.Text += sTmp + Shared.ReportString[i];
 				}
@@ -486,6 +488,7 @@ namespace DalnoTra
 				else
 				{
 					Shared.RecentFiles.RemoveItem(i);
+					actualizeRecentFiles();
 				}
 			}
 		}

@@ -75,9 +75,10 @@ namespace DalnoTra
                 if (row.Cells[0].Value!=null && what!="" && row.Cells[0].Value.ToString().IndexOf(what) >=0)
                 {
                     pos = row.Index;
-                    dgvList.Rows[pos].Selected = true;
+                    // The grid selects cells, so the row's first cell is made current.
+                    dgvList.CurrentCell = dgvList.Rows[pos].Cells[0];
                     // Scrolls so the found row becomes the first visible row.
-                    dgvList.FirstDisplayedScrollingRowIndex = dgvList.SelectedCells[0].RowIndex;
+                    dgvList.FirstDisplayedScrollingRowIndex = pos;
                     return;
                 }
             }
@@ -175,14 +176,15 @@ namespace DalnoTra
             try
             {
                 //Ставим в readxml чтение пути
-                XmlReader reader = XmlReader.Create(sourceXmlFilePath, new XmlReaderSettings());
-                ds = new DataSet();
-                ds.ReadXml(reader);
-                // ReadXml can infer several tables from nested elements; the last one is the one
-                // shown and saved.
-                iTable = ds.Tables.Count - 1;
-                dgvList.DataSource = ds.Tables[iTable];
-                reader.Close();
+                using (XmlReader reader = XmlReader.Create(sourceXmlFilePath, new XmlReaderSettings()))
+                {
+                    ds = new DataSet();
+                    ds.ReadXml(reader);
+                    // ReadXml can infer several tables from nested elements; the last one is the one
+                    // shown and saved.
+                    iTable = ds.Tables.Count - 1;
+                    dgvList.DataSource = ds.Tables[iTable];
+                }
             }
             catch (Exception ex)
             {

@@ -260,9 +260,9 @@ namespace DalnoTra
                 }
             }
 
-            if (Shared.ReportString.Length < iNoReports)
+            if (Shared.ReportString.Length <= iNoReports)
             {
-                Array.Resize(ref Shared.ReportString, iNoReports);
+                Array.Resize(ref Shared.ReportString, iNoReports + 1);
             }
 
             // One self-contained HTML fragment per calculation. The sketch is embedded as a base64

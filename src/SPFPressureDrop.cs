@@ -617,8 +617,8 @@ namespace DalnoTra
 			}
 			
 			#region Report generation section
-			if (Shared.ReportString.Length < iNoReports )
-				Array.Resize(ref Shared.ReportString, iNoReports);
+			if (Shared.ReportString.Length <= iNoReports )
+				Array.Resize(ref Shared.ReportString, iNoReports + 1);
 			
 			Shared.ReportString[iNoReports] =
 				"<"+Shared.MethodTag+">"+ Shared.rmSource.GetString("PorousMediaPressureDrop") + "</"+Shared.MethodTag+">"+

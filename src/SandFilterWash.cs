@@ -745,9 +745,9 @@ namespace DalnoTra
 					iNoReports++;
 				}
 			}
-			if(Shared.ReportString.Length<iNoReports)
+			if(Shared.ReportString.Length<=iNoReports)
 			{ 
-				Array.Resize<string>(ref Shared.ReportString, iNoReports);
+				Array.Resize<string>(ref Shared.ReportString, iNoReports + 1);
 			}
 
 			// Lists only the steps with a non-zero time, matching the rows of the result table.

@@ -455,7 +455,7 @@ namespace DalnoTra
         {
             if (iNoReports > 0 && MessageBox.Show("Report has been already saved. Append (YES) or Replace (NO)?",
                 "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) iNoReports++;
-            if (Shared.ReportString.Length < iNoReports) Array.Resize(ref Shared.ReportString, iNoReports);
+            if (Shared.ReportString.Length <= iNoReports) Array.Resize(ref Shared.ReportString, iNoReports + 1);
             // Slot iNoReports of Shared.ReportString holds this form's section. The sketch is
             // embedded as a base64 PNG data URI.
             Shared.ReportString[iNoReports] = "<" + Shared.MethodTag + ">" + Shared.rmSource.GetString("SimpleSettler")+ "</" + Shared.MethodTag + ">"

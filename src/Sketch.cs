@@ -15,7 +15,7 @@ namespace DalnoTra
             pbSketch.Image = img;
             pbSketch.SizeMode = PictureBoxSizeMode.Zoom;
             Width = pbSketch.Width + 10;
-            Height = pbSketch.Width + 10;
+            Height = pbSketch.Height + 10;
             pbSketch.Location = new Point(5, 5);
         }
 

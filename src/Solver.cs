@@ -38,13 +38,13 @@ namespace DalnoTra
                                         double roughness,
                                         double Re) {
             // This is a brute-force march of f upward in steps of 1e-6 until the Colebrook
-            // residual is within 1e-4 of zero. A turbulent f near 0.02 takes about 20000 calls. A
-            // residual that never gets that small keeps the loop running with no limit.
+            // residual, which falls as f grows, drops to 1e-4 or below. A turbulent f near 0.02
+            // takes about 20000 calls.
             double fStep = 0.000001;
             double A = 0;
             double f = fStep;
             A = colebrook(diameter, roughness, Re, f);
-            while(Math.Abs(A) > 0.0001) {
+            while(A > 0.0001) {
                 f += fStep;
                 A = colebrook(diameter, roughness, Re, f); 
             }
@@ -95,9 +95,9 @@ namespace DalnoTra
                                                        double m1,
                                                        double x1,
                                                        double x2) {
-            // This is the component balance solved for the concentration of the second outlet. It
-            // divides by x2 as given, so x2 must be nonzero.
-            return (m * x - m1 * x1) / x2;
+            // This is the component balance solved for the concentration of the second outlet,
+            // whose mass is m - m1.
+            return (m * x - m1 * x1) / (m - m1);
         }
 
         public static double SplitNodeOutletChanged(double m, double m1) {
@@ -105,7 +105,7 @@ namespace DalnoTra
         }
 
         public static double SplitNodeOutletConcChanged(double m, double x, double m1, double x1, double x2) {
-            return (m * x - m1 * x1) / x2;
+            return (m * x - m1 * x1) / (m - m1);
         }
 
         #endregion

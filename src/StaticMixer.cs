@@ -329,8 +329,8 @@ namespace DalnoTra
             if ((iNoReports > 0) && MessageBox.Show("Report has been already saved. Append (YES) or Replace (NO)?",
                 "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 iNoReports++;
-            if (Shared.ReportString.Length < iNoReports)
-                Array.Resize(ref Shared.ReportString, iNoReports);
+            if (Shared.ReportString.Length <= iNoReports)
+                Array.Resize(ref Shared.ReportString, iNoReports + 1);
 
             // The report is built from the displayed texts and values, so it matches the last
             // GenerateResults.

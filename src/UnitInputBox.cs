@@ -476,12 +476,11 @@ namespace DalnoTra
             {
                 double tmp;
 
-                // When the text does not parse, this returns the SI value unconverted, not a value
-                // in the selected unit.
+                // When the text does not parse, the SI value is converted to the selected unit.
                 if (double.TryParse(txtValue.Text, out tmp))
                     return tmp;
                 else
-                    return dSIValue;
+                    return dSIValue / ((UnitConv)cbUnit.SelectedItem).Multiplier;
             }
         }
 
@@ -541,12 +540,16 @@ namespace DalnoTra
             // first matching name is replaced.
             if (indAbbrev != -1)
             {
+                // A selected unit stays selected, and its text is converted with the new multiplier.
+                bool bSelected = cbUnit.SelectedIndex == indAbbrev;
                 // remove unit from cbUnit list
                 cbUnit.Items.RemoveAt(indAbbrev);
 
                 // add unit at the same place with new multiplier
                 UnitConv newUnit = new UnitConv(unitAbbrev, newMultiplier);
                 cbUnit.Items.Insert(indAbbrev, newUnit);
+                if (bSelected)
+                    cbUnit.SelectedIndex = indAbbrev;
             }
         }
 
@@ -583,7 +586,8 @@ namespace DalnoTra
         {
             try
             {
-                string.Format(format, "0");
+                // The format is tried on a double, as the value is formatted with it.
+                0.0.ToString(format);
                 return true;
             }
             catch (FormatException)
@@ -782,6 +786,9 @@ namespace DalnoTra
         private void CbUnitSelectedIndexChanged(object sender, EventArgs e)
         {
             UnitConv unit = (UnitConv)cbUnit.SelectedItem;
+            // ChangeUnitMultiplier leaves no unit selected while it replaces the selected one.
+            if (unit == null)
+                return;
 
             double tValue;
             // The SI value stays fixed and only the display is reconverted, e.g. 2500 shows as 2.5
@@ -817,9 +824,10 @@ namespace DalnoTra
             if (ReadOnly)
                 return;
 
-            // Step is 1% of the current SI value, e.g. 200 gives steps of 2. At zero the step
-            // falls back to LowLimit, so with LowLimit 0 the wheel leaves a zero value unchanged.
-            double step = dSIValue / 100.0;
+            // Step is 1% of the current SI value's size, e.g. 200 or -200 gives steps of 2. At zero
+            // the step falls back to LowLimit, so with LowLimit 0 the wheel leaves a zero value
+            // unchanged.
+            double step = Math.Abs(dSIValue) / 100.0;
 
             if (step == 0) step = dLowLimit;
 

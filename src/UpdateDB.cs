@@ -78,6 +78,9 @@ namespace DalnoTra
             loadXMLData(fileName, ref dsLocal, ref iTableLocal);
             // The update file is found by file name only, taken from the local full path.
             loadXMLData(sFullFileName, ref dsNew, ref iTableNew);
+            // A file that failed to load is left as it is.
+            if (dsLocal == null || dsNew == null)
+                return;
             //update local
             int iColNew = dsNew.Tables[iTableNew].Columns.Count;
             int iColLocal = dsLocal.Tables[iTableLocal].Columns.Count;
@@ -171,13 +174,13 @@ namespace DalnoTra
         {
             try
             {
-                XmlReader xrNew;
-                xrNew = XmlReader.Create(fileName, new XmlReaderSettings());
-                ds = new DataSet();
-                ds.ReadXml(xrNew);
+                using (XmlReader xrNew = XmlReader.Create(fileName, new XmlReaderSettings()))
+                {
+                    ds = new DataSet();
+                    ds.ReadXml(xrNew);
+                }
                 //this table just contains the data
                 iTable = ds.Tables.Count - 1;
-                xrNew.Close();
 
                 foreach (DataRow dr in ds.Tables[iTable].Rows)
                 {
@@ -194,7 +197,8 @@ namespace DalnoTra
             }
             catch (Exception ex)
             {
-                // A load failure keeps the update folder.
+                // A load failure keeps the update folder, and no data set is handed back.
+                ds = null;
                 MessageBox.Show(ex.Message, Shared.rmSource.GetString("ErrorLoadingTable"), MessageBoxButtons.OK);
                 bDeleteFolder = false;
             }
@@ -485,8 +489,9 @@ namespace DalnoTra
 
         private void BtnOkClick(object sender, EventArgs e)
         {
-            // Each merged file and each copied file advances the bar by one.
-            pbProgress.Maximum = fiToCopy.Length + fiNew.Length;
+            // Each merged file and each copied file advances the bar by one, and together they
+            // are the files of the update folder.
+            pbProgress.Maximum = fiNew.Length;
             pbProgress.Value = pbProgress.Minimum = 0;
             // Any failure below clears this flag, which keeps the update folder so the update can
             // be retried.
@@ -499,6 +504,7 @@ namespace DalnoTra
                     MessageBox.Show(Shared.rmSource.GetString("DBURunning"), Shared.rmSource.GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     bDeleteFolder = false;
                     BtnCancelClick(sender, e);
+                    return;
                 }
             }
             //copy all
@@ -545,7 +551,9 @@ namespace DalnoTra
                     MessageBox.Show(Shared.rmSource.GetString("DBUDirDelError1") + sUpdateDirectory + Shared.rmSource.GetString("DBUDirDelError2"), Shared.rmSource.GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            MessageBox.Show(Shared.rmSource.GetString("DBUSuccess"), Shared.rmSource.GetString("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+            // Failures were reported above, so success is shown only when there were none.
+            if (bDeleteFolder)
+                MessageBox.Show(Shared.rmSource.GetString("DBUSuccess"), Shared.rmSource.GetString("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
             Close();
         } // BtnOkClick(object sender, EventArgs e)
 

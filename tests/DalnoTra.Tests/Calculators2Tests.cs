@@ -71,6 +71,9 @@ namespace DalnoTra.Tests
             double n = F<RPM>(ag, "rpmSpeed").SIValue;
             Assert.Equal(F<FractionInputBox>(ag, "fraPower").SIValue * n * n * n * Math.Pow(0.33, 5) * 1000, F<PowerInputBox>(ag, "powAgitator").SIValue, 9);
             Assert.StartsWith("<H2>Agitated vessel</H2>", Report(ag, "BtnReportClick"));
+            // a new tank height moves the limit of the agitator's bottom position with the liquid
+            F<LengthInpuBox>(ag, "lenHeight").TextValue = "3";
+            Assert.Equal(F<LengthInpuBox>(ag, "lenLiquidHeight").SIValue * 0.6, F<LengthInpuBox>(ag, "lenAgABottom").UpperLimit, 9);
 
             string title = null, html = null;
             OnDialog<InfoBoxHTML>(w => { title = w.Text; html = w.HTMLText; w.Close(); },

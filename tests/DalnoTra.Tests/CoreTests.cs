@@ -39,6 +39,21 @@ namespace DalnoTra.Tests
         }
 
         [Fact]
+        public void ProjectFileErrorsAreToldAndReturnNoReport()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            File.WriteAllText(path + ".dalnomex", "not a project");
+            string report = null;
+            TestEnv.OnDialog<System.Windows.Forms.Form>(f => f.Close(), () => report = ProjectIO.LoadData(path + ".dalnomex"));
+            Assert.Equal("", report);
+            File.Delete(path + ".dalnomex");
+            // a folder that does not exist cannot be written
+            ProjectIO.FileName = Path.Combine(path, "p.dalnomex");
+            TestEnv.OnDialog<System.Windows.Forms.Form>(f => f.Close(), () => ProjectIO.SaveProject("<p>report</p>"));
+            ProjectIO.ClearProject();
+        }
+
+        [Fact]
         public void RecentListKeepsFiveNewestFirstWithoutDuplicates()
         {
             RecentManager rm = new RecentManager();
@@ -67,6 +82,10 @@ namespace DalnoTra.Tests
             flo.TextValue = "0";
             Assert.Equal(0.0001, flo.SIValue);
             Assert.EndsWith(":</b> 0.1 l/s", flo.HTMLFormattedValue);
+            // a new multiplier for the selected unit keeps it selected and shows the value in it
+            flo.ChangeUnitMultiplier("l/s", 0.002);
+            Assert.Equal("l/s", flo.UnitText);
+            Assert.Equal("0.05", flo.TextValue);
         }
 
         [Fact]
@@ -94,6 +113,12 @@ namespace DalnoTra.Tests
             Assert.Equal(0.001 * Math.Sqrt(0.01 * 400 * 400 / (3 * 5.0)), Solver.MinimalRectWallThickness(1, 5e6, 1e4, 0.4, 0.3), 12);
             Assert.Equal(0.001 * Math.Sqrt(0.01 * 1000 * 1000 / (2 * 5.0)), Solver.MinimalRectWallThickness(1, 5e6, 1e4, 3, 0.3), 12);
             Assert.Equal(0.001 * Math.Sqrt(0.3 * 0.01 * 1000 * 1000 / 5.0), Solver.MinimalRectWallThickness(1, 5e6, 1e4, 1, 0.3), 12);
+            // Colebrook in a smooth pipe at Re 1e7, where one step of f moves the residual past the root
+            System.Threading.Tasks.Task<double> f = System.Threading.Tasks.Task.Run(() => Solver.ColebrookWhite(0.1, 0, 1e7));
+            Assert.True(f.Wait(20000));
+            Assert.Equal(Solver.GoudarSonnad(0.1, 0, 1e7), f.Result, 4);
+            // 10 kg at 5 split into 4 kg at 8 leaves 6 kg at 3
+            Assert.Equal(3, Solver.SplitNodeConcInletChanged(10, 5, 4, 8, 3), 12);
         }
     }
 }

@@ -112,6 +112,20 @@ namespace DalnoTra.Tests
         }
 
         [Fact]
+        public void PropertySumSearchBringsTheFoundRowIntoView()
+        {
+            string path = Path.Combine(local, "LocalHeadLoss.xml");
+            WriteList(path, new[] { new[] { "Name", "Count", "Zeta" } }.Concat(Enumerable.Range(0, 100).Select(i => new[] { "Item" + i.ToString("00"), "0", "1" })).ToArray());
+            PropertySum ps = new PropertySum(path, "T", 1, 2);
+            ps.Show();
+            F<TextBox>(ps, "txtFind").Text = "Item30";
+            DataGridView dgv = F<DataGridView>(ps, "dgvList");
+            Assert.Equal(30, dgv.CurrentCell.RowIndex);
+            Assert.Equal(30, dgv.FirstDisplayedScrollingRowIndex);
+            ps.Close();
+        }
+
+        [Fact]
         public void UpdateDBMergesChangedRowAndCopiesNewList()
         {
             string update = Path.Combine(local, "DBUpdate");
@@ -120,18 +134,24 @@ namespace DalnoTra.Tests
             WriteList(Path.Combine(update, "LiqDens.xml"), new[] { "Name", "Density" }, new[] { "water", "998.2" }, new[] { "Brine", "1200" });
             WriteList(Path.Combine(update, "Roughness.xml"), new[] { "Name", "Roughness" }, new[] { "Steel", "0.000045" });
 
-            UpdateDB ud = new UpdateDB();
             // The dialog ends with a message box; the timer closes it.
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f.Modal) f.Close(); };
             timer.Start();
-            Call(ud, "BtnOkClick", null, EventArgs.Empty);
-            timer.Stop();
+            Call(new UpdateDB(), "BtnOkClick", null, EventArgs.Empty);
 
             DataTable t = ReadList(Path.Combine(local, "LiqDens.xml"));
             Assert.Equal(new[] { "water|998.2", "Acid|1100", "Brine|1200" }, t.Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).ToArray());
             Assert.Equal("Steel", ReadList(Path.Combine(local, "Roughness.xml")).Rows[0][0]);
             Assert.False(Directory.Exists(update));
+
+            // an update list that does not parse leaves the local list and the update folder
+            Directory.CreateDirectory(update);
+            File.WriteAllText(Path.Combine(update, "LiqDens.xml"), "<List><Item>");
+            Call(new UpdateDB(), "BtnOkClick", null, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(3, ReadList(Path.Combine(local, "LiqDens.xml")).Rows.Count);
+            Assert.True(Directory.Exists(update));
         }
 
         [Fact]

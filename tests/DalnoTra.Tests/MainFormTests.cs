@@ -106,6 +106,17 @@ namespace DalnoTra.Tests
             Shared.RecentFiles.InsertItem(path);
             Call(form, "ORL_Click", F<List<RibbonOrbRecentItem>>(form, "_orlList")[0], EventArgs.Empty);
             Assert.Equal("1.2.2020", F<RibbonTextBox>(form, "rtbDate").TextBoxText);
+            // a record added to the opened project gets a number of its own, and its link removes it
+            string record = Shared.BeforeRT + Shared.RemoveTag + "000" + Shared.RemoveLink + Shared.AfterRT + "<p>old</p>" + Shared.EndOfPart;
+            F<HtmlPanel>(form, "htmlReportPanel").Text += record;
+            ProjectIO.SaveData(path, Report);
+            Call(form, "ORL_Click", F<List<RibbonOrbRecentItem>>(form, "_orlList")[0], EventArgs.Empty);
+            Shared.ReportString[0] = "<p>new</p>" + Shared.EndOfPart;
+            Call(form, "ReportUpdateEvent", form, EventArgs.Empty);
+            string link = Report.Substring(Report.LastIndexOf(Shared.RemoveTag), Shared.RemoveTag.Length + 3);
+            Call(form, "htmlLinkClicked", form, new TheArtOfDev.HtmlRenderer.Core.Entities.HtmlLinkClickedEventArgs(link));
+            Assert.Contains("<p>old</p>", Report);
+            Assert.DoesNotContain("<p>new</p>", Report);
 
             File.WriteAllText(path, "<Project />");
             Shared.RecentFiles.InsertItem(path);
