@@ -114,9 +114,11 @@ namespace DalnoTra.Tests
             Assert.Equal(0.001 * Math.Sqrt(0.01 * 1000 * 1000 / (2 * 5.0)), Solver.MinimalRectWallThickness(1, 5e6, 1e4, 3, 0.3), 12);
             Assert.Equal(0.001 * Math.Sqrt(0.3 * 0.01 * 1000 * 1000 / 5.0), Solver.MinimalRectWallThickness(1, 5e6, 1e4, 1, 0.3), 12);
             // Colebrook in a smooth pipe at Re 1e7, where one step of f moves the residual past the root
-            System.Threading.Tasks.Task<double> f = System.Threading.Tasks.Task.Run(() => Solver.ColebrookWhite(0.1, 0, 1e7));
-            Assert.True(f.Wait(20000));
-            Assert.Equal(Solver.GoudarSonnad(0.1, 0, 1e7), f.Result, 4);
+            double f = 0;
+            System.Threading.Thread march = new System.Threading.Thread(() => f = Solver.ColebrookWhite(0.1, 0, 1e7)) { IsBackground = true };
+            march.Start();
+            Assert.True(march.Join(20000));
+            Assert.Equal(Solver.GoudarSonnad(0.1, 0, 1e7), f, 4);
             // 10 kg at 5 split into 4 kg at 8 leaves 6 kg at 3
             Assert.Equal(3, Solver.SplitNodeConcInletChanged(10, 5, 4, 8, 3), 12);
         }
