@@ -508,15 +508,8 @@ namespace DalnoTra
                 SaveDataDlg(HTMLText);
                 return;
             }
-            
-            try
-            {
-                SaveData(fileName, HTMLText);
-            }
-            catch (IOException ex)
-            {
-                MessageBox.Show(Shared.rmSource.GetString("FailedToSave") + ex.Message, Shared.rmSource.GetString("ErrorWritingFile"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            // SaveData tells the user when the write fails.
+            SaveData(fileName, HTMLText);
         }
 
         public static string LoadData(string sPath)
