@@ -524,18 +524,18 @@ namespace DalnoTra
 			//calculate the total O2 consumption
 			mfTotalO2.SIValue = mfBODO2Cons.SIValue + mfNitrogen.SIValue;
 
-			double dBV = 0.0;
+			double dBubbleYield = 0.0;
 			if (cbMediumBubble.Checked)
 			{
-				dBV = Shared.biology_MediumBubble;
+				dBubbleYield = Shared.biology_MediumBubble;
 			}
 			else
 			{
-				dBV = Shared.biology_FineBubble;
+				dBubbleYield = Shared.biology_FineBubble;
 			}
 			// The yield grows with depth, so 5 m gives five times the per-metre bubble factor. The
 			// air flow below divides by this yield, so a depth of zero gives an infinite air flow.
-			fraOverallO2Yield.SIValue = dBV * lenDepth.SIValue;
+			fraOverallO2Yield.SIValue = dBubbleYield * lenDepth.SIValue;
 			//calculate the air flow
 			floTotalAir.SIValue = mfTotalO2.SIValue / (fraOverallO2Yield.SIValue * Shared.global_O2Content * Shared.global_AirDensity);
 

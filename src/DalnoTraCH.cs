@@ -29,11 +29,11 @@ namespace DalnoTra
                 {
                     // The selected unit index is kept across rebuilding the list, because the g/l
                     // and mg/l factors depend on density and must be recalculated.
-                    int a = base.UnitSelectedIndex;
+                    int selectedIndex = base.UnitSelectedIndex;
                     density = value;
                     base.ClearUnits();
                     addUnits();
-                    base.UnitSelectedIndex = a;
+                    base.UnitSelectedIndex = selectedIndex;
                 }
             }
         }

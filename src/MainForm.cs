@@ -248,8 +248,8 @@ namespace DalnoTra
 			int p2 = source.IndexOf(end);
 			if (p1 != -1 && p2 != -1)
 			{
-				int aaa = p1 + start.Length;
-				return source.Remove(aaa, p2 - aaa).Insert(p1 + start.Length, newText);
+				int contentStart = p1 + start.Length;
+				return source.Remove(contentStart, p2 - contentStart).Insert(contentStart, newText);
 			}
 			else
 				return "";
@@ -291,12 +291,12 @@ namespace DalnoTra
 		/// </summary>
 		void setTheme(string themeName)
 		{
-			RibbonTheme Rt = RibbonTheme.Normal;
+			RibbonTheme selectedTheme = RibbonTheme.Normal;
 			foreach (RibbonTheme rt in Enum.GetValues(typeof(RibbonTheme)))
 			{
 				if (rt.ToString() == themeName)
 				{
-					Rt = rt;
+					selectedTheme = rt;
 					break;
 				}
 			}				
@@ -308,8 +308,8 @@ namespace DalnoTra
 					rudLayout.TextBoxText = i.ToString();
 				}					
 			}
-			ribRibbon.ThemeColor = Rt;
-			ProjectIO.UITheme = Rt.ToString();
+			ribRibbon.ThemeColor = selectedTheme;
+			ProjectIO.UITheme = selectedTheme.ToString();
 		}
 		
 		/// <summary>

@@ -85,7 +85,7 @@ namespace DalnoTra
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "PropertySum";
-            this.Resize += new System.EventHandler(this.DensityWindowResize);
+            this.Resize += new System.EventHandler(this.PropertySumResize);
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -216,7 +216,7 @@ namespace DalnoTra
 
             // Runs the layout once by hand, so the controls are placed before any Resize event
             // arrives.
-            DensityWindowResize(this, null);
+            PropertySumResize(this, null);
             // Fills txtSum with the starting total after the separators have been normalized.
             calculateSum(false);
         }
@@ -244,7 +244,7 @@ namespace DalnoTra
             saveXML(sourceXmlFilePath);
         }
 
-        private void DensityWindowResize(object sender, EventArgs e)
+        private void PropertySumResize(object sender, EventArgs e)
         {
             btnSave.Location = new Point(30, (this.Height - btnSave.Height - 59));
             btnSelect.Location = new Point((this.Width - btnSelect.Width - 30), (this.Height - btnSelect.Height - 59));

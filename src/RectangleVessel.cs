@@ -18,7 +18,7 @@ namespace DalnoTra
         /// Lid switch used as a multiplier: 1 when the lid box is checked, 0 otherwise, so lid
         /// terms in area and mass drop out without branching.
         /// </summary>
-        private int _k;
+        private int _lidFactor;
         /// <summary>
         /// Slot in Shared.ReportString that this form writes its report part into. It only moves
         /// forward when the user picks Append on a repeated report.
@@ -131,8 +131,8 @@ namespace DalnoTra
 
         private void CbLidCheckedChanged(object sender, EventArgs e)
         {
-            // Area and mass formulas read _k, so it must be set before the recompute.
-            _k = cbLid.Checked ? 1 : 0;
+            // Area and mass formulas read _lidFactor, so it must be set before the recompute.
+            _lidFactor = cbLid.Checked ? 1 : 0;
             generateResults();
         }
 
@@ -609,7 +609,7 @@ namespace DalnoTra
                     lenHeight.TextValue = ProjectIO.DP(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[7].Field<string>(VALUE));
 
                     // Reads back the "True" or "False" written from cbLid.Checked. Setting Checked
-                    // fires CbLidCheckedChanged, which updates _k.
+                    // fires CbLidCheckedChanged, which updates _lidFactor.
                     cbLid.Checked = Convert.ToBoolean(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[8].Field<string>(VALUE));
 
                     selected = denLiqInp.UnitIndex(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[9].Field<string>(UNIT));
@@ -804,15 +804,15 @@ namespace DalnoTra
             // × 9.81 m/s² × 1.8 m ≈ 17.6 kPa.
             preStaticLoad.SIValue = denLiqInp.SIValue * lenLiqLevel.SIValue * Shared.global_g;
 
-            // Four walls, the bottom, and the lid when _k is 1. For a 2 m cube this is 8 + 8 + 4 =
+            // Four walls, the bottom, and the lid when _lidFactor is 1. For a 2 m cube this is 8 + 8 + 4 =
             // 20 m², or 24 m² with a lid.
             arePlasticArea.SIValue = 2 * lenLength.SIValue * lenHeight.SIValue + 2 * lenWidth.SIValue * lenHeight.SIValue +
-                lenWidth.SIValue * lenLength.SIValue + _k * lenWidth.SIValue * lenLength.SIValue;
+                lenWidth.SIValue * lenLength.SIValue + _lidFactor * lenWidth.SIValue * lenLength.SIValue;
 
             // The bottom uses the bottom thickness, while the lid and walls use the wall
             // thickness. For a 2 m cube with 12 mm plastic at 900 kg/m³: (4 × 0.012 + 2 × 0.012 ×
             // 8) × 900 = 216 kg without a lid.
-            masPlasticWeight.SIValue = (lenWidth.SIValue * lenLength.SIValue * lenBottomThickness.SIValue + _k * lenWidth.SIValue * lenLength.SIValue * lenWallThick.SIValue + 2 * lenWallThick.SIValue * (lenLength.SIValue * lenHeight.SIValue + lenWidth.SIValue * lenHeight.SIValue)) * denMatInput.SIValue;
+            masPlasticWeight.SIValue = (lenWidth.SIValue * lenLength.SIValue * lenBottomThickness.SIValue + _lidFactor * lenWidth.SIValue * lenLength.SIValue * lenWallThick.SIValue + 2 * lenWallThick.SIValue * (lenLength.SIValue * lenHeight.SIValue + lenWidth.SIValue * lenHeight.SIValue)) * denMatInput.SIValue;
 
             areFootprint.SIValue = lenWidth.SIValue * lenLength.SIValue;
 

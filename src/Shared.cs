@@ -242,7 +242,7 @@ namespace DalnoTra
             string s = "";
             // True while no sup tag is open. It flips to false on the first digit or minus of a
             // run and back to true when that run ends.
-            bool NeedClosing = true; //if the sup tag has not been closed
+            bool supClosed = true;
 
             for (int i = 0; i < unit.Length; i++)
             {
@@ -250,20 +250,20 @@ namespace DalnoTra
                 // with its digits.
                 if (IsNumber(unit[i]))
                 {
-                    if (NeedClosing)
+                    if (supClosed)
                     {
                         s += "<sup>";
-                        NeedClosing = false;
+                        supClosed = false;
                     }
                 } //if a number comes
                 else
                 {
                     // The first character after an exponent run closes the tag before that
                     // character is appended.
-                    if (!NeedClosing)
+                    if (!supClosed)
                     {
                         s += "</sup>";
-                        NeedClosing = true;
+                        supClosed = true;
                     }
                 } //if not a number
 
@@ -271,7 +271,7 @@ namespace DalnoTra
             }//for each character
 
             //At the end
-            if (!NeedClosing)
+            if (!supClosed)
             {
                 s += "</sup>";
             }

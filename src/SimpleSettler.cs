@@ -237,12 +237,12 @@ namespace DalnoTra
             // Solids balance solved for the sludge stream: from Min = Ms + Mc and Min·cIn = Ms·cS
             // + Mc·cC it follows that Ms = Min(cIn − cC)/(cS − cC). With the defaults, Min = 1000
             // × 0.001 = 1 kg/s, cIn = 0.0001, cC = 1e-7 and cS = 0.03, so Ms ≈ 0.00333 kg/s and
-            // Melword ≈ 0.99667 kg/s. Equal sludge and clarified concentrations divide by zero and
+            // Mc ≈ 0.99667 kg/s. Equal sludge and clarified concentrations divide by zero and
             // give infinite or NaN flows.
             double Ms = Min * (mcInlet.SIValue - mcClarified.SIValue) / (mcSludge.SIValue - mcClarified.SIValue);      //Sludge mass flow kg/s
-            double Melword = Min - Ms;      //Clarified stream mass flow
+            double Mc = Min - Ms;      //Clarified stream mass flow
             //set flows:
-            floClarified.SIValue = Melword / denClarified.SIValue;
+            floClarified.SIValue = Mc / denClarified.SIValue;
             floSludge.SIValue = Ms / denSludge.SIValue;
             floInlet.TrigSIVChangedEvent = true;
             floClarified.TrigSIVChangedEvent = true;
@@ -302,8 +302,8 @@ namespace DalnoTra
             floSludge.TrigSIVChangedEvent = false;
             // generateResults below repeats the split from the concentration balance and rewrites
             // both outlet flows.
-            Solver.SplitNodeMassInletChanged(floInlet.SIValue * denInlet.SIValue, mcInlet.SIValue, mcClarified.SIValue, mcSludge.SIValue, out double Melword, out double Ms );
-            floClarified.SIValue = Melword / denClarified.SIValue;
+            Solver.SplitNodeMassInletChanged(floInlet.SIValue * denInlet.SIValue, mcInlet.SIValue, mcClarified.SIValue, mcSludge.SIValue, out double Mc, out double Ms );
+            floClarified.SIValue = Mc / denClarified.SIValue;
             floSludge.SIValue = Ms / denSludge.SIValue;
             generateResults();
             floInlet.TrigSIVChangedEvent = true;
@@ -350,10 +350,10 @@ namespace DalnoTra
             // cS)/(cIn − cS). With the defaults, Mc = 1 kg/s gives Min ≈ 0.0299999/0.0299 ≈
             // 1.00334 kg/s and a sludge flow of about 0.00334 kg/s. Equal inlet and sludge
             // concentrations divide by zero.
-            double Cin = denClarified.SIValue * floClarified.SIValue * (mcClarified.SIValue - mcSludge.SIValue) / (mcInlet.SIValue - mcSludge.SIValue);
-            double Msp = Cin - floClarified.SIValue * denClarified.SIValue;
-            floInlet.SIValue = Cin / denInlet.SIValue;
-            floSludge.SIValue = Msp / denSludge.SIValue;
+            double Min = denClarified.SIValue * floClarified.SIValue * (mcClarified.SIValue - mcSludge.SIValue) / (mcInlet.SIValue - mcSludge.SIValue);
+            double Ms = Min - floClarified.SIValue * denClarified.SIValue;
+            floInlet.SIValue = Min / denInlet.SIValue;
+            floSludge.SIValue = Ms / denSludge.SIValue;
             generateResults();
             floClarified.TrigSIVChangedEvent = true;
             floInlet.TrigSIVChangedEvent = true;
@@ -382,8 +382,8 @@ namespace DalnoTra
             // leftover solids: (inlet solids − clarified solids) / sludge mass flow. A zero sludge
             // flow divides by zero. generateResults then recomputes both outlet flows from the new
             // concentration.
-            double cIn = floInlet.SIValue * denInlet.SIValue * mcInlet.SIValue - floClarified.SIValue * denClarified.SIValue * mcClarified.SIValue;
-            mcSludge.SIValue = cIn / (floSludge.SIValue * denSludge.SIValue);
+            double sludgeSolids = floInlet.SIValue * denInlet.SIValue * mcInlet.SIValue - floClarified.SIValue * denClarified.SIValue * mcClarified.SIValue;
+            mcSludge.SIValue = sludgeSolids / (floSludge.SIValue * denSludge.SIValue);
             generateResults();
             floSludge.TrigSIVChangedEvent = true;
         }

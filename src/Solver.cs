@@ -773,13 +773,13 @@ namespace DalnoTra
             if (D < smdata[0]) {
                 D = smdata[0];
             }
-            int index1 = 0;
+            int upper = 0;
             // The two scans meet on the table entries that bracket D. D is clamped first, so
             // neither scan runs past the array.
-            for (; smdata[index1] < D; index1++) { }
-            int index2 = smdata.Length -1;
-            for (; smdata[index2] > D; index2--) { }
-            return new int[] { index2, index1 };
+            for (; smdata[upper] < D; upper++) { }
+            int lower = smdata.Length -1;
+            for (; smdata[lower] > D; lower--) { }
+            return new int[] { lower, upper };
         }
 
         //initial value for static mixers

@@ -111,11 +111,11 @@ namespace DalnoTra
         /// <returns>Fraction of the first liquid in the mixture.</returns>
         private double GetCompositionString()
         {
-            double dTotalMassFlow = floLiq1.SIValue + floLiq2.SIValue;
+            double dTotalFlow = floLiq1.SIValue + floLiq2.SIValue;
             // Fraction of liquid 1 by flow. Defaults: 0.001 / (0.001 + 1.38888E-05) ≈ 0.9863,
             // shown as 98.63 %. If both flows are zero this is 0/0, which gives NaN, and NaN then
             // flows into every output.
-            double dmixture = floLiq1.SIValue / dTotalMassFlow;
+            double dmixture = floLiq1.SIValue / dTotalFlow;
             string sLiquid1= "Liquid 1";
             string sLiquid2 = "Liquid 2";
             // An empty header field falls back to a generic liquid name. ConstMat doubles as the

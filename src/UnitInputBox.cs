@@ -240,10 +240,10 @@ namespace DalnoTra
                 else
                 {
                     // tmp variable for checks (SIValue is changed by TxtValueValidating)
-                    int dTestValue;
+                    int iTestValue;
 
                     // validate integer number
-                    if (int.TryParse(value, out dTestValue))
+                    if (int.TryParse(value, out iTestValue))
                     {
                         txtValue.Text = value;
                         TxtValueValidating(this, new CancelEventArgs());
@@ -717,19 +717,17 @@ namespace DalnoTra
 
             // Check value & update txtValue bg color
 
-            bool pass = false;
+            bool parseFailed = false;
 
             // check if value is valid number (either int or double)
             int tmpi; double tmpd;
-            // pass ends up true when the text does NOT parse, so the branch below handles the
-            // failure case.
             if (RequestInt)
-                pass |= !int.TryParse(txtValue.Text, out tmpi);
+                parseFailed |= !int.TryParse(txtValue.Text, out tmpi);
             else
-                pass |= !double.TryParse(txtValue.Text, out tmpd);
+                parseFailed |= !double.TryParse(txtValue.Text, out tmpd);
 
 
-            if (pass)
+            if (parseFailed)
             {
                 // Red plus Cancel keeps focus in the text box, and Validated, which raises
                 // TextManuallyChanged, does not run.
