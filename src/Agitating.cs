@@ -161,7 +161,7 @@ namespace DalnoTra
                     // TrackBar.Value throws if the number is outside Minimum..Maximum, and the
                     // catch below handles that too. Fields assigned before a failure keep their
                     // loaded values.
-                    tbMixingIntensity.Value = (int)Convert.ToInt16(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[13].Field<string>(1));
+                    tbMixingIntensity.Value = Convert.ToInt16(ProjectIO.ProjectData.Tables[ProjectIO.SelectedETag].Rows[13].Field<string>(1));
                     TbMixingIntensityScroll(this, EventArgs.Empty);
                 }
                 catch (Exception)
@@ -370,8 +370,6 @@ namespace DalnoTra
 
         Solver.AgitatorType getUsedAgitator()
         {
-            int iSelectedType = cbAgitatorType.SelectedIndex;
-
             return Solver.AgitatorType.SixBlade;
         }
         #endregion
@@ -403,7 +401,7 @@ namespace DalnoTra
 
             // Grows the shared array so that index iNoReports exists. After two appends,
             // iNoReports is 2 and the length is at least 3.
-            if (Shared.ReportString.Length <= iNoReports) Array.Resize<string>(ref Shared.ReportString, iNoReports + 1);
+            if (Shared.ReportString.Length <= iNoReports) Array.Resize(ref Shared.ReportString, iNoReports + 1);
 
             Shared.ReportString[iNoReports] = "<" + Shared.MethodTag + ">" + Shared.rmSource.GetString("VesselAgitation") + "</" + Shared.MethodTag + ">" +
                         "<p><b>" + ghLabels.EqTagLabel + "</b> " + ghLabels.Tag +

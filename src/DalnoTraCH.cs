@@ -198,7 +198,7 @@ namespace DalnoTra
         static bool bFileSaved = true;
         static string commandLineFileName = "";
 
-        static CalcType ctCurrent = new CalcType();
+        static CalcType ctCurrent = CalcType.VesselDesign;
 
         public const string _Equi = "Equipment Tag";
         public const string _Mater = "Material";

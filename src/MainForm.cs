@@ -416,7 +416,6 @@ namespace DalnoTra
 			if (Shared.rmSource == null)
 				Shared.rmSource = new ResourceManager("DalnoTra.Resources.lang_en-GB", Assembly.GetExecutingAssembly());
 			InitializeComponent();
-			System.Reflection.Assembly myAssembly = Assembly.GetExecutingAssembly();
 			htmlReportPanel = new HtmlPanel() { Dock = DockStyle.Fill };
 			pnlReport.Controls.Add(htmlReportPanel);
 			reportStrings = new string[0];

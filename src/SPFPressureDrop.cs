@@ -173,7 +173,7 @@ namespace DalnoTra
 			// this is needed to identify what kind of calculation we have had and what kind of table needs to be declared
 			DataRow drwNewRow = dtbTemp.NewRow();
 			// Row 0 marks the kind of calculation; the saved data rows start at row 1.
-			drwNewRow[0] = (ProjectIO.CalcType)ProjectIO.CalcType.SPFPressure;
+			drwNewRow[0] = ProjectIO.CalcType.SPFPressure;
 			dtbTemp.Rows.Add(drwNewRow);
 			
 			

@@ -453,7 +453,7 @@ namespace DalnoTra
             get
             {
                 string buf = "";
-                if (ReadOnly && this.txtValue.BackColor == Color.OrangeRed)
+                if (ReadOnly && txtValue.BackColor == Color.OrangeRed)
                 {
                     buf = " (!)";
                 }
