@@ -245,7 +245,7 @@ namespace DalnoTra
         void FraFillingLabelClicked(Object sender, EventArgs e)
         {
             // Restores the default filling of 0.9.
-            fraFilling.SIValue = 0.9;
+            fraFilling.SIValue = Shared.__LIQLEVEL;
         }
 
         void DenLiquidDensitySIValueChanged(Object sender, EventArgs e)
@@ -325,7 +325,7 @@ namespace DalnoTra
         void generateResults()
         {
             //Zapremina rezervoara
-            volTotalVolume.SIValue = 0.7853981633974483 * lenDiameter.SIValue * lenDiameter.SIValue * lenHeight.SIValue;
+            volTotalVolume.SIValue = Math.PI / 4.0 * lenDiameter.SIValue * lenDiameter.SIValue * lenHeight.SIValue;
 
             //Zapremina tecnosti
             volLiquidVolume.SIValue = volTotalVolume.SIValue * fraFilling.SIValue;

@@ -520,7 +520,7 @@ namespace DalnoTra
 
 			//calculate the O2 consumption
 			mfBODO2Cons.SIValue = 3.25 * vcBOD.SIValue * floInlet.SIValue / fraO2Alpha.SIValue;
-			mfNitrogen.SIValue = 5.8500000000000005 * vcNitrogen.SIValue * floInlet.SIValue / fraO2Alpha.SIValue;
+			mfNitrogen.SIValue = 4.5 * 1.3 * vcNitrogen.SIValue * floInlet.SIValue / fraO2Alpha.SIValue;
 			//calculate the total O2 consumption
 			mfTotalO2.SIValue = mfBODO2Cons.SIValue + mfNitrogen.SIValue;
 

@@ -394,7 +394,7 @@ namespace DalnoTra
         {
             // Table names without the delimiter, such as ProjectInformation and Report, are never
             // treated as calculations.
-            if (tableName.IndexOf("@") == -1)
+            if (tableName.IndexOf(_Delimiter) == -1)
                 return CalcType.NotDefined;
 
             foreach (ProjectIO.CalcType c in Enum.GetValues(typeof(ProjectIO.CalcType)))

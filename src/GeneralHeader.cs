@@ -152,7 +152,7 @@ namespace DalnoTra
         private void TxtTagTextChanged(object sender, EventArgs e)
         {
             // check if char @ exists in tag
-            if (txtTag.Text.IndexOf("@") < 0)
+            if (txtTag.Text.IndexOf(ProjectIO._Delimiter) < 0)
                 txtTag.BackColor = SystemColors.Window;
             else
                 txtTag.BackColor = Color.Red;
@@ -165,7 +165,7 @@ namespace DalnoTra
         private void TxtTagValidating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // make sure @ is not used, this breaks unix support for tabel naming
-            if (txtTag.Text.IndexOf("@") > -1)
+            if (txtTag.Text.IndexOf(ProjectIO._Delimiter) > -1)
             {
                 txtTag.BackColor = Color.Red;
                 // Cancelling holds focus in the tag box until every '@' is removed.

@@ -893,7 +893,7 @@ namespace DalnoTra
         {
             // Clicking the label sets the level to 90 % of the height; for example, 2 m gives 1.8
             // m.
-            lenLiqLevel.SIValue = lenHeight.SIValue * 0.9;
+            lenLiqLevel.SIValue = lenHeight.SIValue * Shared.__LIQLEVEL;
         }
 
         private void LenLiqLevelSIValueChanged(object sender, EventArgs e)
