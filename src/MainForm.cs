@@ -365,7 +365,6 @@ namespace DalnoTra
 				}
 				setTheme(ProjectIO.UITheme);
 				fillProjectHeader();
-				rtbDate.TextBoxText = ProjectIO.Date;
 				ribRibbon.OrbDropDown.RecentItems.AddRange(_orlList);
 				actualizeWindowTitle();
 			}
@@ -383,12 +382,7 @@ namespace DalnoTra
 			actualizeRecentFiles();
 			ProjectIO.FileSaved = true;
 			ProjectIO.FileName = fileName;
-			rtbProjectName.TextBoxText = ProjectIO.ProjectTitle;
-			rtbProjectNumber.TextBoxText = ProjectIO.ProjectNumber;
-			rtbClient.TextBoxText = ProjectIO.Client;
-			rtbCalcAuthor.TextBoxText = ProjectIO.Author;
-			rtbCompany.TextBoxText = ProjectIO.Company;
-			rtbDate.TextBoxText = ProjectIO.Date;
+			fillProjectHeader();
 			actualizeWindowTitle();
 			// A project that fails to load leaves a new one, as New does.
 			if (htmlReportPanel.Text == "")
